@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 using Behave.Runtime;
-using BLBehaveLibrary;
+using static BLBehaveLibrary;
 public partial class BTBehaveLibraryC0T0 : Behave.Runtime.Tree { // Tree: ZombieMelee.Zombie1Tree
     private float lastTickTime = 0;
     /// <summary>

@@ -1,5 +1,6 @@
 using Behave.Runtime;
 using UnityEngine;
+using Tree = Behave.Runtime.Tree;
 public class BLBehaveLibrary
 {
     public enum ActionType {

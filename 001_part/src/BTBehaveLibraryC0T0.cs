@@ -1,5 +1,6 @@
 using UnityEngine;
 using Behave.Runtime;
+using Tree = Behave.Runtime.Tree;
 
 public partial class BTBehaveLibraryC0T0 : Tree 
 {

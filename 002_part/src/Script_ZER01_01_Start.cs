@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using UScriptInterfaces;
 using Behave.Runtime;
-using Behave.Runtime.Core;
 using UnityEngine;
 [System.Serializable]
 [NodePath(@"Graphs")][FriendlyName(@"Untitled", @"")]
