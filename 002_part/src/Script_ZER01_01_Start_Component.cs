@@ -1,0 +1,79 @@
+[UnityEngine.AddComponentMenu("uScript/Graphs/Script_ZER01_01_Start")]
+public class Script_ZER01_01_Start_Component : uScriptCode
+{
+    /// <summary>
+    /// The component owns one graph instance and forwards Unity lifecycle calls to it; the
+    /// properties below write straight into that instance.
+    /// </summary>
+    public Script_ZER01_01_Start ExposedVariables = new Script_ZER01_01_Start();
+    public UnityEngine.GameObject[] Disable
+    {
+        get
+        {
+            return ExposedVariables.Disable;
+        }
+        set
+        {
+            ExposedVariables.Disable = value;
+        }
+    }
+    public UnityEngine.GameObject[] EnableElevator
+    {
+        get
+        {
+            return ExposedVariables.EnableElevator;
+        }
+        set
+        {
+            ExposedVariables.EnableElevator = value;
+        }
+    }
+    public UnityEngine.GameObject[] TurnOff
+    {
+        get
+        {
+            return ExposedVariables.TurnOff;
+        }
+        set
+        {
+            ExposedVariables.TurnOff = value;
+        }
+    }
+    void Awake()
+    {
+        useGUILayout = false;
+        ExposedVariables.Awake();
+        ExposedVariables.SetParent(gameObject);
+        if (uScript_MasterComponent.Version != "1.CMR")
+        {
+            uScriptDebug.Log("The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error);
+            ExposedVariables = null;
+            UnityEngine.Debug.Break();
+        }
+    }
+
+    void Start()
+    {
+        ExposedVariables.Start();
+    }
+
+    void OnEnable()
+    {
+        ExposedVariables.OnEnable();
+    }
+
+    void OnDisable()
+    {
+        ExposedVariables.OnDisable();
+    }
+
+    void Update()
+    {
+        ExposedVariables.Update();
+    }
+
+    void OnDestroy()
+    {
+        ExposedVariables.OnDestroy();
+    }
+}
