@@ -160,7 +160,7 @@ public partial class BTBehaveLibraryC0T0 : Behave.Runtime.Tree { // Tree: Zombie
     private ResetForwardShort DRFSCanIdle;
     private ResetForwardProperty DRFPCanIdle;
     /// <summary>
-    /// Per-node run state kept between ticks. The int fields start at -1.
+    /// Per-node run state kept between ticks. The int fields start at 0.
     /// </summary>
     private bool rst0 = false;
     private bool rst1 = false;
@@ -168,7 +168,7 @@ public partial class BTBehaveLibraryC0T0 : Behave.Runtime.Tree { // Tree: Zombie
     private bool comp2_1 = false;
     private bool rst2 = false;
     private bool rst3 = false;
-    private int idx4 = -1;
+    private int idx4 = 0;
     private bool rst4 = false;
     private bool rst5 = false;
     private bool rst6 = false;
@@ -178,22 +178,22 @@ public partial class BTBehaveLibraryC0T0 : Behave.Runtime.Tree { // Tree: Zombie
     private bool rst10 = false;
     private bool rst11 = false;
     private bool rst12 = false;
-    private int idx13 = -1;
+    private int idx13 = 0;
     private bool rst13 = false;
     private bool rst14 = false;
     private bool rst15 = false;
-    private int idx16 = -1;
+    private int idx16 = 0;
     private bool rst16 = false;
     private bool rst17 = false;
     private bool rst18 = false;
     private bool rst19 = false;
-    private int idx20 = -1;
+    private int idx20 = 0;
     private bool rst20 = false;
-    private int idx21 = -1;
+    private int idx21 = 0;
     private bool rst21 = false;
     private bool rst22 = false;
     private bool rst23 = false;
-    private int idx24 = -1;
+    private int idx24 = 0;
     private bool rst24 = false;
     private bool rst25 = false;
     private bool rst26 = false;

@@ -89,7 +89,7 @@ public class ZombieMeleeAgent : BABehaveLibrary_ZombieMeleeAgent {
 		if (goal == null) return BehaveResult.Failure;
 		Vector3 to = Flat(goal);
 		if (to.magnitude <= attackRange) return BehaveResult.Success;
-		transform.position += Vector3.ClampMagnitude(to, speed / sender.Frequency);
+		transform.position = Vector3.MoveTowards(transform.position, transform.position + to, speed / sender.Frequency);
 		return BehaveResult.Running;
 	}
 
