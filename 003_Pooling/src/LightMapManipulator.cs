@@ -126,6 +126,7 @@ public class LightMapManipulator : MonoBehaviour
             foreach (LightMapVersionInfo.LightMapTextures holder in m_LightMapVersions)
             {
                 m_NewMaterial.SetTexture("_LightMap" + textureIndex.ToString(), holder.m_LightMapFar);
+                holder.m_BlendingIndex = textureIndex;
                 textureIndex++;
             }
         }
@@ -134,12 +135,14 @@ public class LightMapManipulator : MonoBehaviour
         public void SwitchToNewShader()
         {
             m_NewMaterial.shader = m_NewShader;
+            m_SwitchedToNewShader = true;
         }
 
 
         public void SwitchToOldShader()
         {
             m_NewMaterial.shader = m_OldShader;
+            m_SwitchedToNewShader = false;
         }
     }
 
@@ -258,7 +261,6 @@ public class LightMapManipulator : MonoBehaviour
 
         foreach (MaterialInfo info in inMaterialInfo)
         {
-            // This will never happened, but still
             if(info.m_SwitchedToNewShader == false)
             {
                 // Puts the blend shader back after SetVersion switched to the old one.

@@ -4,18 +4,21 @@ using UnityEngine;
 /// A deadline set at creation, some seconds ahead. Each type counts those seconds at its own rate
 /// per second of Time.time, from TimeManager's figures; read as a float it is the deadline in
 /// Time.time units, so "Time.time &gt; to" tells it has passed. Time passes on every update from
-/// TimeManager (when registered) and on every read, once a frame.
+/// TimeManager (when registered) and on every read, once a frame, at the rate in effect since the
+/// last one.
 /// </summary>
 public abstract class TimedObject
 {
 	protected float m_Time;
 	protected float m_TimePassed;
 	private float m_LastUpdate;
+	private float m_Compensation;
 
 	protected TimedObject(float inTime)
 	{
 		m_Time = inTime;
 		m_LastUpdate = Time.time;
+		m_Compensation = CurrentCompensation();
 	}
 
 	/// <summary>
@@ -26,19 +29,25 @@ public abstract class TimedObject
 		return 1.0f;
 	}
 
-	private void AddTimePassed(float inDeltaTime, float inCompensation)
+	private float CurrentCompensation()
 	{
-		if (m_LastUpdate >= Time.time)
-			return;
-		m_TimePassed += inDeltaTime * inCompensation;
-		m_LastUpdate = Time.time;
+		return GetCompensation(TimeManager.WorldTimeCompensation, TimeManager.PlayerDeltaTimeMultiplier);
+	}
+
+	private void AddTimePassed(float inDeltaTime, float inNewCompensation)
+	{
+		if (m_LastUpdate < Time.time)
+		{
+			m_TimePassed += inDeltaTime * m_Compensation;
+			m_LastUpdate = Time.time;
+		}
+		m_Compensation = inNewCompensation;
 	}
 
 	protected virtual float ComputeTime()
 	{
-		float compensation = GetCompensation(TimeManager.WorldTimeCompensation, TimeManager.PlayerDeltaTimeMultiplier);
-		AddTimePassed(Time.time - m_LastUpdate, compensation);
-		return Time.time + (m_Time - m_TimePassed) / compensation;
+		AddTimePassed(Time.time - m_LastUpdate, CurrentCompensation());
+		return Time.time + (m_Time - m_TimePassed) / m_Compensation;
 	}
 
 	protected virtual float ComputeNormalizedTime()

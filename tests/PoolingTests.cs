@@ -1,0 +1,270 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Part 003_Pooling: time management, impact sounds and particles, light map versions, serialization.</summary>
+public class PoolingTests
+{
+    static AudioClip Clip(string name, float seconds)
+    {
+        return AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false, false);
+    }
+
+    /// <summary>Adds a component with its inspector values set before Awake, as a scene load does.</summary>
+    static T Spawn<T>(string name, Action<T> inspector = null) where T : Component
+    {
+        var go = new GameObject(name);
+        go.SetActive(false);
+        T c = go.AddComponent<T>();
+        if (inspector != null) inspector(c);
+        go.SetActive(true);
+        return c;
+    }
+
+    static AudioSource Sound(string name, float seconds)
+    {
+        return Spawn<AudioSource>(name, s => s.clip = Clip(name, seconds));
+    }
+
+    static IEnumerator Then(IEnumerator wait, Action done)
+    {
+        yield return wait;
+        done();
+    }
+
+    // ---- TimeManager ----
+
+    [Fact]
+    public void SetTimeSpeedScalesWorldAudioAndKeepsPlayerObjectsAtPlayerSpeed()
+    {
+        TestWorld.Reset();
+        Spawn<TimeManager>("Time");
+        AudioSource world = Sound("Door", 2f), player = Sound("Breath", 2f);
+        Animation anim = Spawn<Animation>("Hands");
+        anim.AddClip(new AnimationClip { name = "Reload", length = 1f }, "Reload");
+        TimeManager.RegisterWorldObject(world);
+        TimeManager.RegisterPlayerObject(player);
+        TimeManager.RegisterPlayerObject(anim["Reload"]);
+
+        TimeManager.SetTimeSpeed(0.5f, 1f, 0f);
+
+        Assert.Equal(0.5f, Time.timeScale);
+        Assert.Equal(0.01f, Time.fixedDeltaTime, 5);
+        Assert.Equal(0.5f, world.pitch);
+        Assert.Equal(1f, player.pitch);
+        Assert.Equal(2f, anim["Reload"].speed);
+    }
+
+    [Fact]
+    public void SpeedChangeRampsOverRealTime()
+    {
+        TestWorld.Reset();
+        Spawn<TimeManager>("Time");
+
+        TimeManager.SetTimeSpeed(0.5f, 1f, 1f);
+        TestWorld.Frames(5);
+        Assert.Equal(0.75f, Time.timeScale, 3);
+        TestWorld.Frames(10);
+        Assert.Equal(0.5f, Time.timeScale);
+    }
+
+    [Fact]
+    public void HoldersAreReleasedAtTheirDeadlineOnTheNextSpeedChange()
+    {
+        TestWorld.Reset();
+        Spawn<TimeManager>("Time");
+        TimeManager.SetTimeSpeed(0.5f, 1f, 0f);
+        AudioSource world = Sound("Door", 2f), player = Sound("Breath", 2f);
+        // Both are held for 2.2 s: of game time for the world one, of player time for the other.
+        TimeManager.RegisterWorldObject(world);
+        TimeManager.RegisterPlayerObject(player);
+
+        TestWorld.Frames(20);   // 1 s of game time, 2 s of player time (world 0.5, player 1)
+        TimeManager.SetTimeSpeed(0.25f, 1f, 0f);
+        Assert.Equal(0.25f, world.pitch);
+        Assert.Equal(1f, player.pitch);
+
+        TestWorld.Frames(10);   // 0.25 s more of game time, now 1 s of player time
+        TimeManager.SetTimeSpeed(0.5f, 0.5f, 0f);
+        Assert.Equal(0.5f, world.pitch);
+        Assert.Equal(1f, player.pitch);
+    }
+
+    [Fact]
+    public void CompensatedWaitsCountRealAndPlayerSeconds()
+    {
+        TestWorld.Reset();
+        TimeManager time = Spawn<TimeManager>("Time");
+        TimeManager.SetTimeSpeed(0.5f, 0.25f, 0f);
+        bool worldDone = false, playerDone = false;
+        time.StartCoroutine(Then(TimeManager.WaitForSecondsWorldCompensated(1f), () => worldDone = true));
+        // Player 0.25 under world 0.5: one player second is 2 s of game time, 4 real seconds.
+        time.StartCoroutine(Then(TimeManager.WaitForSecondsPlayerCompensated(1f), () => playerDone = true));
+
+        TestWorld.Frames(9);
+        Assert.False(worldDone);
+        TestWorld.Frames(2);
+        Assert.True(worldDone);
+        TestWorld.Frames(28);
+        Assert.False(playerDone);
+        TestWorld.Frames(2);
+        Assert.True(playerDone);
+    }
+
+    [Fact]
+    public void NonPositiveSpeedsAndClipLessSourcesAreRefused()
+    {
+        TestWorld.Reset();
+        Spawn<TimeManager>("Time");
+        AudioSource silent = Spawn<AudioSource>("Silent"), endless = Spawn<AudioSource>("Endless");
+
+        TimeManager.SetTimeSpeed(0f, 1f, 0f);
+        TimeManager.SetTimeSpeed(1f, -1f, 0f);
+        Assert.Equal(1f, Time.timeScale);
+
+        TimeManager.RegisterWorldObject(silent);
+        TimeManager.RegisterWorldObject(endless, true);
+        TimeManager.SetTimeSpeed(0.5f, 1f, 0f);
+        Assert.Equal(1f, silent.pitch);
+        Assert.Equal(0.5f, endless.pitch);
+    }
+
+    // ---- SoundParticleTable, SPTableItem, SPMaterialStatic/Dynamic ----
+
+    static SPMaterialDynamic Barrel(AudioClip clip, GameObject particles)
+    {
+        Spawn<SPTableItem>("MetalOnWood", item =>
+        {
+            item.m_Material1 = SoundParticleTable.SoundID.Metal;
+            item.m_Material2 = SoundParticleTable.SoundID.Wood;
+            item.m_AudioClipsImapct = new[] { clip };
+            item.m_AudioClipsMoving = new AudioClip[0];
+            item.m_ParticleImpact = particles != null ? new[] { particles } : new GameObject[0];
+            item.m_ParticleMoving = new GameObject[0];
+        });
+        GameObject barrel = new GameObject("Barrel");
+        barrel.SetActive(false);
+        barrel.AddComponent<Rigidbody>();
+        barrel.AddComponent<SPMaterialDynamic>().m_MaterialID = SoundParticleTable.SoundID.Metal;
+        barrel.SetActive(true);
+        return barrel.GetComponent<SPMaterialDynamic>();
+    }
+
+    static Collision HitFloor(float speed)
+    {
+        Collider floor = Spawn<Collider>("Floor");
+        floor.gameObject.AddComponent<SPMaterialStatic>().m_MaterialID = SoundParticleTable.SoundID.Wood;
+        return new Collision(floor, new Vector3(0f, -speed, 0f), new ContactPoint(new Vector3(1f, 0f, 0f), Vector3.up));
+    }
+
+    [Fact]
+    public void ImpactOnAMaterialPlaysTheTableSoundAndParticles()
+    {
+        TestWorld.Reset();
+        AudioClip clank = Clip("Clank", 1f);
+        GameObject sparks = Spawn<ParticleSystem>("Sparks").gameObject;
+        SPMaterialDynamic barrel = Barrel(clank, sparks);
+
+        barrel.SendMessage("OnCollisionEnter", HitFloor(2f));
+
+        GameObject sound = GameObject.Find("_TempSound");
+        Assert.Same(clank, sound.audio.clip);
+        Assert.True(sound.audio.isPlaying);
+        Assert.Equal(1f, sound.audio.volume, 3);
+        var emitted = new ParticleSystem.Particle[10];
+        Assert.Equal(1, GameObject.Find("MetalOnWood").GetComponentInChildren<ParticleSystem>().GetParticles(emitted));
+        TestWorld.Frames(11);   // destroyed at 1.05 x the clip length
+        Assert.Null(GameObject.Find("_TempSound"));
+    }
+
+    [Fact]
+    public void SoftOrRepeatedImpactsMakeNoSound()
+    {
+        TestWorld.Reset();
+        SPMaterialDynamic barrel = Barrel(Clip("Clank", 1f), null);
+
+        barrel.SendMessage("OnCollisionEnter", HitFloor(0.1f));
+        Assert.Null(GameObject.Find("_TempSound"));
+        barrel.SendMessage("OnCollisionEnter", HitFloor(2f));
+        GameObject.Find("_TempSound").name = "First";
+        barrel.SendMessage("OnCollisionEnter", HitFloor(2f));
+        Assert.Null(GameObject.Find("_TempSound"));
+    }
+
+    // ---- LightMapManipulator, LightMapRegion, LightProbeManipulator ----
+
+    [Fact]
+    public void RegionSwitchesAndBlendsLightMapVersions()
+    {
+        TestWorld.Reset();
+        Texture2D[] far = { new Texture2D(4, 4), new Texture2D(4, 4) }, near = { new Texture2D(4, 4), new Texture2D(4, 4) };
+        LightmapSettings.lightmaps = new[] { new LightmapData { lightmapFar = far[0], lightmapNear = near[0] } };
+        LightmapSettings.lightProbes = new LightProbes { coefficients = new float[] { 0f, 0f } };
+        Shader diffuse = Shader.Find("Diffuse"), lightMax2 = Shader.Find("LightMax/Diffuse2");
+        Spawn<LightMapManipulator>("LightMax", m => m.m_Shaders.Add(new LightMapManipulator.ShaderHolder
+        {
+            m_SourceShaders = new List<string> { "Diffuse" },
+            m_LightMaxShaders = new Shader[] { null, lightMax2, null, null, null },
+        }));
+        MeshRenderer wall = Spawn<MeshRenderer>("Wall", r => { r.sharedMaterial = new Material(diffuse); r.lightmapIndex = 0; });
+        Light day = Spawn<Light>("Day", l => { l.flare = new Flare(); l.intensity = 2f; });
+        Light night = Spawn<Light>("Night", l => l.flare = new Flare());
+        LightMapRegion region = Spawn<LightMapRegion>("Hall", r =>
+        {
+            r.m_LightGroups.Add(new LightMapRegion.LightHolder { m_Lights = { day }, m_Renderers = { wall } });
+            r.m_LightGroups.Add(new LightMapRegion.LightHolder { m_Lights = { night } });
+            r.m_LightMapVersionDefinitions.Add(new LightMapRegion.LightMapVersionDefinition { m_WantBlendThis = true, m_LightGroupCombination = new List<int> { 0 } });
+            r.m_LightMapVersionDefinitions.Add(new LightMapRegion.LightMapVersionDefinition { m_WantBlendThis = true, m_LightGroupCombination = new List<int> { 1 } });
+            var info = new LightMapManipulator.LightMapVersionInfo { m_MeshRenderers = { wall } };
+            info.m_LightMapVersions.Add(new LightMapManipulator.LightMapVersionInfo.LightMapTextures(far[0], near[0]));
+            info.m_LightMapVersions.Add(new LightMapManipulator.LightMapVersionInfo.LightMapTextures(far[1], near[1]));
+            r.m_BuiltLightMapVersions.Add(info);
+            r.m_BuiltLightProbeVersions.Add(new LightProbeManipulator.LightProbeInfoVersions { m_Coefficients = new float[] { 1f, 0f } });
+            r.m_BuiltLightProbeVersions.Add(new LightProbeManipulator.LightProbeInfoVersions { m_Coefficients = new float[] { 0f, 1f } });
+        });
+        Assert.Same(lightMax2, wall.sharedMaterial.shader);
+
+        region.SetVersion(1);
+        Assert.Same(far[1], LightmapSettings.lightmaps[0].lightmapFar);
+        Assert.Same(near[1], LightmapSettings.lightmaps[0].lightmapNear);
+        Assert.Same(diffuse, wall.sharedMaterial.shader);
+        Assert.Equal(new float[] { 0f, 1f }, LightmapSettings.lightProbes.coefficients);
+        Assert.False(day.enabled);
+        Assert.True(night.enabled);
+        Assert.False(wall.enabled);
+
+        region.SetWeight(0, 0.25f);
+        Assert.Same(lightMax2, wall.sharedMaterial.shader);
+        Assert.Equal(0.25f, wall.sharedMaterial.GetFloat("_Weight0"));
+        Assert.Equal(new float[] { 0.25f, 1f }, LightmapSettings.lightProbes.coefficients);
+        Assert.True(day.enabled);
+        Assert.Equal(0.5f, day.intensity);
+    }
+
+    // ---- Serialization, Assemblies ----
+
+    [Fact]
+    public void SerializationRoundTripsThroughXml()
+    {
+        var version = new LightMapRegion.LightMapVersionDefinition { m_WantBlendThis = true, m_LightGroupCombination = new List<int> { 2, 0 } };
+
+        var back = Serialization.Deserialize<LightMapRegion.LightMapVersionDefinition>(Serialization.Serialize(version));
+
+        Assert.True(back.m_WantBlendThis);
+        Assert.Equal(new List<int> { 2, 0 }, back.m_LightGroupCombination);
+        Assert.Throws<InvalidOperationException>(() => Serialization.Deserialize<LightMapRegion.LightMapVersionDefinition>("<!DOCTYPE x [<!ENTITY e \"e\">]><LightMapVersionDefinition/>"));
+    }
+
+    [Fact]
+    public void AssembliesComeAfterTheUnsignedOnesTheyReference()
+    {
+        var list = new List<System.Reflection.Assembly>();
+
+        Assemblies.CollectAllAssemblies(typeof(TimeManager).Assembly, list);
+
+        Assert.Same(typeof(TimeManager).Assembly, list[list.Count - 1]);
+        Assert.Contains(typeof(GameObject).Assembly, list);
+    }
+}
