@@ -478,14 +478,11 @@ public class TriggerSensor : MonoBehaviour
 		// an occupied one deactivates them.
 		if ((this.m_WhatIsInside.Count > 0 && !this.m_IsOnAtStart) || (this.m_WhatIsInside.Count == 0 && this.m_IsOnAtStart))
 		{
-			if (!this.m_IsRunning)
+			// In the Speed regime ActiveteAll runs every frame while the activating condition
+			// holds, so the speed keeps following the player.
+			if (!this.m_IsRunning || this.m_Type == TriggerSensor.Regime.Speed)
 			{
-				// In the Speed regime m_IsRunning stays false, so ActiveteAll runs every frame
-				// while the activating condition holds and the speed keeps following the player.
-				if (this.m_Type != TriggerSensor.Regime.Speed)
-				{
-					this.m_IsRunning = true;
-				}
+				this.m_IsRunning = true;
 				this.m_BigOne.ActiveteAll(this.m_Type);
 			}
 		}
@@ -797,7 +794,7 @@ public class TriggerSensor : MonoBehaviour
 	private IEnumerator EnableEmitterDelayed(float inAfter, TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase> inObject, bool inEnable)
 	{
 		yield return new WaitForSeconds(inAfter);
-		if (!inObject.m_WantEmit)
+		if (inObject.m_WantEmit != inEnable)
 		{
 			yield break;
 		}
