@@ -6,7 +6,6 @@ using System.Linq;
 
 using UnityEngine;
 using Behave.Runtime;
-using Behave.Runtime.Wrappers;
 
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UScriptInterfaces;
 using Behave.Runtime;
 using Behave.Runtime.Core;
 using UnityEngine;

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using uScript;
-using uScriptAct;
 using System.Xml.Serialization;
 using UnityEngine;
 

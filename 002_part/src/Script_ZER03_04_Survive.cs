@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Behave.Runtime;
-using Behave.Runtime.Coroutines;
-using ProjectZ;
 using UnityEngine;
 
 

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using UnityEngine;
 
 [NodeCopyright("Copyright 2011 by Detox Studios LLC")]
