@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UScriptInterfaces;
 using Behave.Runtime;
 using UnityEngine;
 [System.Serializable]
