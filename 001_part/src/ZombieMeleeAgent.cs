@@ -49,7 +49,7 @@ public class ZombieMeleeAgent : BABehaveLibrary_ZombieMeleeAgent {
 			return MoveTo(pointOfInterest, sender);
 		case BLBehaveLibrary.ActionType.TurnAtTarget:
 			if (!HasTarget) return BehaveResult.Failure;
-			transform.rotation = Quaternion.RotateTowards(transform.rotation, Quaternion.LookRotation(Flat(target)), turnSpeed / sender.Frequency);
+			TurnTo(Flat(target), sender);
 			return Angle() < 1f ? BehaveResult.Success : BehaveResult.Running;
 		case BLBehaveLibrary.ActionType.DoNothing:
 			return BehaveResult.Success;
@@ -89,8 +89,14 @@ public class ZombieMeleeAgent : BABehaveLibrary_ZombieMeleeAgent {
 		if (goal == null) return BehaveResult.Failure;
 		Vector3 to = Flat(goal);
 		if (to.magnitude <= attackRange) return BehaveResult.Success;
+		TurnTo(to, sender);
 		transform.position = Vector3.MoveTowards(transform.position, transform.position + to, speed / sender.Frequency);
 		return BehaveResult.Running;
+	}
+
+	// Turns toward a direction by one tree tick's worth of its turn speed.
+	void TurnTo (Vector3 to, Tree sender) {
+		transform.rotation = Quaternion.RotateTowards(transform.rotation, Quaternion.LookRotation(to), turnSpeed / sender.Frequency);
 	}
 
 	Vector3 Flat (Transform goal) {
