@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using unibill;
-
 public class UnibillWrapper : MonoBehaviour
 {
 	internal static void CreditBalance(string inID, int inAmount)

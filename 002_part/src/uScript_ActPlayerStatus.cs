@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using System.ComponentModel;
 
 [NodePath("!Project-Z/Actions/PlayerStatus")]
 [FriendlyName("BulletTime", "Activate/Deactivate BulletTime")]

@@ -39,7 +39,7 @@ namespace UnityEngine
             if (obj != null) Engine.DestroyNow(obj);
         }
 
-        public static void DontDestroyOnLoad(Object target) { }
+        public static void DontDestroyOnLoad(Object target) { Application.KeepOnLoad(target); }
 
         public static Object Instantiate(Object original) { return Engine.Clone(original, null, null); }
 

@@ -38,7 +38,7 @@ namespace UnityEngine
         public static void Break() { Console.WriteLine("Debug.Break"); }
     }
 
-    public static class Application
+    public static partial class Application
     {
         public static bool isPlaying { get { return true; } }
     }
