@@ -4,6 +4,17 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
+/// <summary>A graph's receiver of the "CustomEvent" message.</summary>
+public class EventLog : MonoBehaviour
+{
+    public List<string> m_Names = new List<string>();
+
+    void CustomEvent(uScriptCustomEvent.CustomEventData inEvent)
+    {
+        m_Names.Add(inEvent.EventName);
+    }
+}
+
 /// <summary>Part 003_Pooling: time management, impact sounds and particles, light map versions, serialization.</summary>
 public class PoolingTests
 {
@@ -243,6 +254,24 @@ public class PoolingTests
         Assert.Equal(0.5f, day.intensity);
     }
 
+    // ---- HumanDefs ----
+
+    [Fact]
+    public void TransitionStatesAreTheAnimationsOwnStatesOnTheirLayer()
+    {
+        TestWorld.Reset();
+        Animation zombie = Spawn<Animation>("Zombie");
+        AnimationClip fall = new AnimationClip { name = "Fall", length = 1f };
+        zombie.AddClip(fall, "Fall");
+        var clips = new HumanDefs.TransitionClipInfo(HumanDefs.HumanState.Prone, 0.1f, 0.3f, 0.5f, new HumanDefs.SubState(), fall);
+
+        var states = new HumanDefs.TransitionStateInfo(clips, zombie, HumanDefs.Layers.Transition);
+
+        Assert.Same(zombie["Fall"], states.m_TransitionStates[0].m_AnimationState);
+        Assert.Equal((int)HumanDefs.Layers.Transition, zombie["Fall"].layer);
+        Assert.Equal(0.3f, states.m_CrossFadeTo);
+    }
+
     // ---- Serialization, Assemblies ----
 
     [Fact]
@@ -266,5 +295,178 @@ public class PoolingTests
 
         Assert.Same(typeof(TimeManager).Assembly, list[list.Count - 1]);
         Assert.Contains(typeof(GameObject).Assembly, list);
+    }
+
+    // ---- TriggerSensor, TriggerManager, EmitterBase ----
+
+    static TriggerSensor Sensor(TriggerSensor.Regime regime, Action<TriggerSensor> links)
+    {
+        return Spawn<TriggerSensor>("Sensor", s =>
+        {
+            s.gameObject.AddComponent<Collider>();
+            s.m_Type = regime;
+            s.m_TriggerCount = 10;
+            s.m_EmitterHolder = new TriggerSensor.EmitterHolder { m_Emitters = new EmitterBase[0] };
+            s.m_MusicChangers = s.m_Others = new OneShotMonoBehaviour[0];
+            s.m_Audio = new AudioSource[0];
+            s.m_Lights = new Light[0];
+            s.m_Animation = new Animation[0];
+            s.m_Particle = new ParticleEmitter[0];
+            s.m_ParticleSystem = new ParticleSystem[0];
+            s.m_uScriptObjects = new uScriptCode[0];
+            links(s);
+        });
+    }
+
+    static Collider Player()
+    {
+        Collider player = Spawn<Collider>("Player");
+        player.gameObject.layer = 8;
+        return player;
+    }
+
+    static EmitterBase Emitter(int count)
+    {
+        GameObject zombie = new GameObject("Zombie");
+        zombie.transform.position = new Vector3(0f, -100f, 0f);
+        return Spawn<EmitterBase>("Spawner", e => { e.m_Prefab = zombie; e.m_Count = count; e.enabled = false; });
+    }
+
+    [Fact]
+    public void OnOffSensorSwitchesLinksOnWhilePlayerIsInside()
+    {
+        TestWorld.Reset();
+        Spawn<TimeManager>("Time");
+        Light lamp = Spawn<Light>("Lamp");
+        AudioSource hum = Sound("Hum", 5f);
+        EmitterBase spawner = Emitter(2);
+        uScriptCode graph = Spawn<uScriptCode>("Graph");
+        EventLog events = graph.gameObject.AddComponent<EventLog>();
+        TriggerSensor sensor = Sensor(TriggerSensor.Regime.OnOff, s =>
+        {
+            s.m_Lights = new[] { lamp };
+            s.m_Audio = new[] { hum };
+            s.m_EmitterHolder.m_Emitters = new[] { spawner };
+            s.m_uScriptObjects = new[] { graph };
+        });
+        Collider player = Player();
+        TestWorld.Frames(2);
+        Assert.False(lamp.enabled);
+
+        sensor.SendMessage("OnTriggerEnter", player);
+        TestWorld.Frames(3);
+        Assert.True(lamp.enabled);
+        Assert.True(hum.isPlaying);
+        Assert.True(spawner.enabled);
+        Assert.Single(spawner.GetEmittedObjects());
+        Assert.Equal("MESSAGE_ON", events.m_Names[events.m_Names.Count - 1]);
+
+        sensor.SendMessage("OnTriggerExit", player);
+        TestWorld.Frames(20);
+        Assert.False(lamp.enabled);
+        Assert.False(hum.isPlaying);
+        Assert.False(spawner.enabled);
+        Assert.Single(spawner.GetEmittedObjects());
+        Assert.Equal("MESSAGE_OFF", events.m_Names[events.m_Names.Count - 1]);
+    }
+
+    [Fact]
+    public void OneShotSensorFiresItsLinksOnlyOnTheFirstEntry()
+    {
+        TestWorld.Reset();
+        EmitterBase spawner = Emitter(3);
+        Animation gate = Spawn<Animation>("Gate");
+        gate.AddClip(new AnimationClip { name = "Open", length = 1f }, "Open");
+        TriggerSensor sensor = Sensor(TriggerSensor.Regime.OneShot, s =>
+        {
+            s.m_EmitterHolder.m_Emitters = new[] { spawner };
+            s.m_Animation = new[] { gate };
+        });
+        Collider player = Player();
+
+        sensor.SendMessage("OnTriggerEnter", player);
+        TestWorld.Frames(2);
+        Assert.True(gate.isPlaying);
+        Assert.Equal(3, spawner.GetEmittedObjects().Count);
+        sensor.SendMessage("OnTriggerExit", player);
+        TestWorld.Frames(12);
+
+        sensor.SendMessage("OnTriggerEnter", player);
+        TestWorld.Frames(2);
+        Assert.False(gate.isPlaying);
+        Assert.Equal(3, spawner.GetEmittedObjects().Count);
+        Assert.False(spawner.enabled);
+    }
+
+    [Fact]
+    public void DirectionSensorPlaysForwardOnEntryAndBackOnLeave()
+    {
+        TestWorld.Reset();
+        Animation door = Spawn<Animation>("Door");
+        door.AddClip(new AnimationClip { name = "Slide", length = 1f }, "Slide");
+        TriggerSensor sensor = Sensor(TriggerSensor.Regime.Direction, s => s.m_Animation = new[] { door });
+        Collider player = Player();
+        TestWorld.Frames(12);   // enabling the sensor plays the door back from its end
+
+        sensor.SendMessage("OnTriggerEnter", player);
+        TestWorld.Frames(6);
+        Assert.Equal(0.5f, door["Slide"].time, 3);
+
+        sensor.SendMessage("OnTriggerExit", player);
+        TestWorld.Frames(3);
+        Assert.Equal(-1f, door["Slide"].speed);
+        Assert.Equal(0.4f, door["Slide"].time, 3);
+    }
+
+    [Fact]
+    public void SpeedSensorScalesLightRangeByPlayerDistanceUntilHeLeaves()
+    {
+        TestWorld.Reset();
+        Light lamp = Spawn<Light>("Lamp");
+        TriggerSensor sensor = Sensor(TriggerSensor.Regime.Speed, s =>
+        {
+            s.transform.localScale = new Vector3(4f, 2f, 10f);
+            s.m_Lights = new[] { lamp };
+        });
+        Collider player = Player();
+        player.transform.position = new Vector3(2.5f, 0f, 0f);
+
+        sensor.SendMessage("OnTriggerEnter", player);
+        TestWorld.Frames(1);
+        Assert.True(lamp.enabled);
+        Assert.Equal(9f, lamp.range, 3);
+
+        sensor.SendMessage("OnTriggerExit", player);
+        TestWorld.Frames(1);
+        Assert.False(lamp.enabled);
+    }
+
+    [Fact]
+    public void SensorOnAtStartIgnoresOtherLayersAndGoesWhenItsCountIsUsed()
+    {
+        TestWorld.Reset();
+        Light lamp = Spawn<Light>("Lamp");
+        TriggerSensor sensor = Sensor(TriggerSensor.Regime.OnOff, s =>
+        {
+            s.m_Lights = new[] { lamp };
+            s.m_IsOnAtStart = true;
+            s.m_TriggerCount = 1;
+        });
+        Collider crate = Spawn<Collider>("Crate"), player = Player();
+        TestWorld.Frames(1);
+        Assert.True(lamp.enabled);
+
+        sensor.SendMessage("OnTriggerEnter", crate);
+        TestWorld.Frames(1);
+        Assert.True(lamp.enabled);
+        sensor.SendMessage("OnTriggerEnter", player);
+        TestWorld.Frames(1);
+        Assert.False(lamp.enabled);
+
+        sensor.SendMessage("OnTriggerExit", player);
+        TestWorld.Frames(1);
+        Assert.True(lamp.enabled);
+        Assert.Null(sensor.GetComponent<TriggerSensor>());
+        Assert.Null(sensor.GetComponent<Collider>());
     }
 }
