@@ -353,21 +353,21 @@ public class PoolingTests
         TestWorld.Frames(2);
         Assert.False(lamp.enabled);
 
+        void Switched(bool on)
+        {
+            Assert.Equal(on, lamp.enabled);
+            Assert.Equal(on, hum.isPlaying);
+            Assert.Equal(on, spawner.enabled);
+            Assert.Single(spawner.GetEmittedObjects());
+            Assert.Equal(on ? "MESSAGE_ON" : "MESSAGE_OFF", events.m_Names[events.m_Names.Count - 1]);
+        }
+
         sensor.SendMessage("OnTriggerEnter", player);
         TestWorld.Frames(3);
-        Assert.True(lamp.enabled);
-        Assert.True(hum.isPlaying);
-        Assert.True(spawner.enabled);
-        Assert.Single(spawner.GetEmittedObjects());
-        Assert.Equal("MESSAGE_ON", events.m_Names[events.m_Names.Count - 1]);
-
+        Switched(true);
         sensor.SendMessage("OnTriggerExit", player);
         TestWorld.Frames(20);
-        Assert.False(lamp.enabled);
-        Assert.False(hum.isPlaying);
-        Assert.False(spawner.enabled);
-        Assert.Single(spawner.GetEmittedObjects());
-        Assert.Equal("MESSAGE_OFF", events.m_Names[events.m_Names.Count - 1]);
+        Switched(false);
     }
 
     [Fact]
