@@ -216,4 +216,190 @@ public class UScriptNodeTests
         Assert.Equal(3, updates);
         Assert.Equal(3, lateUpdates);
     }
+
+    [Fact]
+    public void TriggerNodeReportsWhoEntersAndLeavesAndIgnoresCollidersOutsideItsLayerMask()
+    {
+        TestWorld.Reset();
+        GameObject volume = new GameObject("Volume");
+        uScript_TriggersCustom trigger = volume.AddComponent<uScript_TriggersCustom>();
+        trigger.TimesToTrigger = 0;
+        trigger.LayerMask = PhysX.LayerMask.Player;
+        List<string> heard = new List<string>();
+        trigger.OnEnterTrigger += (o, e) => heard.Add("enter " + e.GameObject.name);
+        trigger.OnExitTrigger += (o, e) => heard.Add("exit " + e.GameObject.name);
+        GameObject player = new GameObject("Player");
+        player.layer = 8;
+        GameObject zombie = new GameObject("Zombie");
+        zombie.layer = 9;
+
+        volume.SendMessage("OnTriggerEnter", zombie.AddComponent<Collider>());
+        volume.SendMessage("OnTriggerEnter", player.AddComponent<Collider>());
+        volume.SendMessage("OnTriggerExit", player.GetComponent<Collider>());
+        Assert.Equal(new[] { "enter Player", "exit Player" }, heard);
+
+        trigger.LayerMask = 0;
+        volume.SendMessage("OnTriggerEnter", zombie.GetComponent<Collider>());
+        Assert.Equal("enter Zombie", heard[2]);
+    }
+
+    [Fact]
+    public void TriggerNodeStopsOnceItsCountIsUsedUp()
+    {
+        TestWorld.Reset();
+        GameObject volume = new GameObject("Volume");
+        uScript_TriggersCustom trigger = volume.AddComponent<uScript_TriggersCustom>();
+        trigger.TimesToTrigger = 2;
+        trigger.LayerMask = PhysX.LayerMask.Player;
+        int fired = 0;
+        trigger.OnEnterTrigger += (o, e) => fired++;
+        trigger.OnExitTrigger += (o, e) => fired++;
+        GameObject player = new GameObject("Player");
+        player.layer = 8;
+        Collider collider = player.AddComponent<Collider>();
+
+        volume.SendMessage("OnTriggerEnter", collider);
+        volume.SendMessage("OnTriggerExit", collider);
+        volume.SendMessage("OnTriggerEnter", collider);
+        Assert.Equal(2, fired);
+    }
+
+    [Fact]
+    public void ToggleRendererSwitchesTheRendererOrItsWholeObject()
+    {
+        TestWorld.Reset();
+        MeshRenderer lamp = new GameObject("Lamp").AddComponent<MeshRenderer>();
+        uScriptAct_ToggleRenderer toggle = new uScriptAct_ToggleRenderer();
+        int toggled = 0;
+        toggle.ToggleOut += (o, e) => toggled++;
+
+        toggle.TurnOff(new Renderer[] { lamp }, false);
+        Assert.False(lamp.enabled);
+        Assert.True(lamp.gameObject.activeSelf);
+        toggle.Toggle(new Renderer[] { lamp }, false);
+        Assert.True(lamp.enabled);
+        toggle.TurnOff(new Renderer[] { lamp }, true);
+        Assert.False(lamp.gameObject.activeSelf);
+        toggle.Toggle(new Renderer[] { lamp }, true);
+        Assert.True(lamp.gameObject.activeSelf);
+        Assert.Equal(2, toggled);
+    }
+
+    [Fact]
+    public void ParticlesAllStartsAndStopsEveryEmitterUnderTheTargets()
+    {
+        TestWorld.Reset();
+        GameObject fire = new GameObject("Fire");
+        GameObject sparks = new GameObject("Sparks");
+        sparks.transform.parent = fire.transform;
+        ParticleEmitter emitter = sparks.AddComponent<ParticleEmitter>();
+        ParticleSystem smoke = fire.AddComponent<ParticleSystem>();
+        uScriptAct_ParticlesAll particles = new uScriptAct_ParticlesAll();
+
+        particles.StartEmitting(new GameObject[] { null, fire }, false);
+        TestWorld.Frames(5);
+        Assert.True(emitter.emit);
+        Assert.True(smoke.isPlaying);
+        Assert.True(smoke.GetParticles(new ParticleSystem.Particle[10]) > 0);
+
+        particles.StopEmitting(new GameObject[] { fire }, true);
+        Assert.False(emitter.emit);
+        Assert.False(smoke.isPlaying);
+        Assert.Equal(0, smoke.GetParticles(new ParticleSystem.Particle[10]));
+    }
+
+    [Fact]
+    public void TimeManagedSoundPlaysAtTheWorldSpeedAndFinishesWhenItEnds()
+    {
+        TestWorld.Reset();
+        TimeManager.SetTimeSpeed(0.5f, 1f, 0f);
+        GameObject speaker = new GameObject("Speaker");
+        AudioClip clip = AudioClip.Create("Alarm", 1000, 1, 1000, false, false);
+        uScriptAct_PlaySoundTimeManaged sound = new uScriptAct_PlaySoundTimeManaged();
+        int finished = 0;
+        sound.Finished += (o, e) => finished++;
+
+        sound.Play(clip, new[] { speaker }, 0.5f, false, uScriptAct_PlaySoundTimeManaged.TimeMode.World);
+        AudioSource source = speaker.GetComponent<AudioSource>();
+        Assert.True(source.isPlaying);
+        Assert.Equal(0.5f, source.pitch);
+        Assert.Equal(0.5f, source.volume);
+
+        for (int i = 0; i < 15; i++) { Time.Step(0.1f); sound.Update(); }
+        Assert.Equal(0, finished);
+        for (int i = 0; i < 10; i++) { Time.Step(0.1f); sound.Update(); }
+        Assert.Equal(1, finished);
+        Assert.Null(speaker.GetComponent<AudioSource>());
+        TimeManager.SetTimeSpeed(1f, 1f, 0f);
+    }
+
+    [Fact]
+    public void StoppedTimeManagedSoundGetsItsPitchBack()
+    {
+        TestWorld.Reset();
+        TimeManager.SetTimeSpeed(0.5f, 1f, 0f);
+        GameObject speaker = new GameObject("Speaker");
+        AudioClip clip = AudioClip.Create("Alarm", 10000, 1, 1000, false, false);
+        uScriptAct_PlaySoundTimeManaged sound = new uScriptAct_PlaySoundTimeManaged();
+        int finished = 0;
+        sound.Finished += (o, e) => finished++;
+
+        sound.Play(clip, new[] { speaker }, 1f, true, uScriptAct_PlaySoundTimeManaged.TimeMode.World);
+        AudioSource source = speaker.GetComponent<AudioSource>();
+        sound.Stop(clip, new[] { speaker }, 1f, true, uScriptAct_PlaySoundTimeManaged.TimeMode.World);
+        Assert.False(source.isPlaying);
+        Assert.Equal(1f, source.pitch);
+        Time.Step(0.1f);
+        sound.Update();
+        Assert.Equal(1, finished);
+        TimeManager.SetTimeSpeed(1f, 1f, 0f);
+    }
+
+    [Fact]
+    public void GetAnimObjectFindsTheAnimatedPartOfAZombie()
+    {
+        TestWorld.Reset();
+        GameObject zombie = new GameObject("Zombie");
+        GameObject body = new GameObject("Body");
+        body.transform.parent = zombie.transform;
+        body.AddComponent<Animation>();
+        GameObject found;
+
+        uScriptAct_GetAnimObject get = new uScriptAct_GetAnimObject();
+        get.Get(zombie, out found);
+        Assert.Same(body, found);
+        get.Get(new GameObject("Crate"), out found);
+        Assert.Null(found);
+        get.Get(null, out found);
+        Assert.Null(found);
+    }
+
+    [Fact]
+    public void EmitterNodesReadAndRemoveWhatAnEmitterSpawned()
+    {
+        TestWorld.Reset();
+        GameObject prefab = new GameObject("Zombie");
+        EmitterBase emitter = new GameObject("Spawner").AddComponent<EmitterBase>();
+        emitter.m_Prefab = prefab;
+        emitter.m_Count = 2;
+        emitter.DoOneShot();
+        GameObject first;
+        GameObject[] all;
+
+        new uScriptAct_GetFromEmitter().Get(emitter.gameObject, out first, out all);
+        Assert.Equal(2, all.Length);
+        Assert.Same(all[0], first);
+
+        new uScriptAct_Despawn().Despawn(emitter.gameObject);
+        Assert.False(emitter.enabled);
+        Assert.Equal(1000f, first.transform.position.y);
+        TestWorld.Frames(4, 0.1f);
+        Assert.True(first != null);
+        TestWorld.Frames(2, 0.1f);
+        Assert.True(first == null && all[1] == null);
+
+        new uScriptAct_GetFromEmitter().Get(prefab, out first, out all);
+        Assert.Null(first);
+        Assert.Empty(all);
+    }
 }
