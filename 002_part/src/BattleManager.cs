@@ -1,9 +1,9 @@
 using UnityEngine;
-using System.Collections.Generic;
 
 /// <summary>
-/// Counts the combatants that emitters spawn: the first ones start a battle, each death updates
-/// the count and the last one's ends the battle. Each combatant carries one of these; its
+/// Counts the combatants that emitters spawn: the ones spawned while no battle is on start one
+/// (on their first frame, so a batch starts it with its full count), each death updates the
+/// count and the last one's ends the battle. Each combatant carries one of these; its
 /// destruction is the combatant's death.
 /// </summary>
 public class BattleManager : MonoBehaviour
@@ -13,34 +13,34 @@ public class BattleManager : MonoBehaviour
 	public static event System.Action OnBattleEnd;
 
 	static int s_Combatants = 0;
+	static bool s_InBattle = false;
 
-	/// <summary>
-	/// Joins the combatants an emitter has just spawned to the battle, starting one if none is on.
-	/// </summary>
-	public static void AddCombatants(List<GameObject> inSpawned)
+	public static void AddCombatant(GameObject inCombatant)
 	{
-		if (inSpawned.Count == 0)
-		{
-			return;
-		}
+		inCombatant.AddComponent<BattleManager>();
+		s_Combatants++;
+	}
 
-		bool starts = (s_Combatants == 0);
-		foreach (GameObject go in inSpawned)
+	void Start()
+	{
+		if (!s_InBattle)
 		{
-			go.AddComponent<BattleManager>();
-		}
-		s_Combatants += inSpawned.Count;
-
-		System.Action<int> raised = starts ? OnBattleStart : OnBattleUpdate;
-		if (raised != null)
-		{
-			raised(s_Combatants);
+			s_InBattle = true;
+			if (OnBattleStart != null)
+			{
+				OnBattleStart(s_Combatants);
+			}
 		}
 	}
 
 	void OnDestroy()
 	{
 		s_Combatants--;
+		if (!s_InBattle)
+		{
+			return;
+		}
+
 		if (s_Combatants > 0)
 		{
 			if (OnBattleUpdate != null)
@@ -48,9 +48,13 @@ public class BattleManager : MonoBehaviour
 				OnBattleUpdate(s_Combatants);
 			}
 		}
-		else if (OnBattleEnd != null)
+		else
 		{
-			OnBattleEnd();
+			s_InBattle = false;
+			if (OnBattleEnd != null)
+			{
+				OnBattleEnd();
+			}
 		}
 	}
 }
