@@ -97,10 +97,6 @@ public class uScriptAct_HOTMove : uScriptLogic
 
     private void OnStepComplete()
     {
-        // Runs after every loop step, so infinite loops lose the handle after the first step and
-        // Cancel can then no longer stop them.
-        m_Tweener = null;
-
         if (FinishedOut != null)
         {
             FinishedOut(this, new System.EventArgs());

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Spawns copies of m_Prefab at its own place. DoOneShot spawns m_Count at once; while enabled it
 /// spawns one every m_Interval seconds as long as fewer than m_Count of its copies are alive.
+/// Each copy is a combatant of the battle that BattleManager counts.
 /// </summary>
 public class EmitterBase : OneShotMonoBehaviour
 {
@@ -49,6 +50,8 @@ public class EmitterBase : OneShotMonoBehaviour
 
 	private void Spawn()
 	{
-		m_Emitted.Add(Instantiate(m_Prefab, transform.position, transform.rotation) as GameObject);
+		GameObject go = Instantiate(m_Prefab, transform.position, transform.rotation) as GameObject;
+		m_Emitted.Add(go);
+		BattleManager.AddCombatant(go);
 	}
 }
