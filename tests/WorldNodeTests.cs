@@ -17,6 +17,13 @@ public class WorldNodeTests
         return emitter;
     }
 
+    private static GameObject Child(string name, GameObject parent)
+    {
+        GameObject child = new GameObject(name);
+        child.transform.parent = parent.transform;
+        return child;
+    }
+
     private static Tweener Move(Transform target, Vector3 to, float duration)
     {
         return HOTween.To(target, duration, new TweenParms().Prop("position", new PlugVector3(to, false)).Ease(EaseType.Linear));
@@ -52,8 +59,7 @@ public class WorldNodeTests
     {
         TestWorld.Reset();
         GameObject turret = new GameObject("Turret");
-        GameObject body = new GameObject("Body");
-        body.transform.parent = turret.transform;
+        GameObject body = Child("Body", turret);
         Destruction destruction = body.AddComponent<Destruction>();
         destruction.m_SP = 10f;
         destruction.m_HP = 20f;
@@ -240,17 +246,15 @@ public class WorldNodeTests
     {
         TestWorld.Reset();
         GameObject zombie = new GameObject("Zombie");
-        GameObject body = new GameObject("zBody");
-        body.transform.parent = zombie.transform;
+        GameObject body = Child("zBody", zombie);
         Renderer skin = body.AddComponent<MeshRenderer>();
         Material eyes = new Material(Shader.Find("Diffuse"));
         Material brdf = new Material(Shader.Find("!PROJECT-Z/BRDF/Skin"));
         skin.sharedMaterials = new[] { eyes, brdf };
-        GameObject prop = new GameObject("Helmet");
-        prop.transform.parent = zombie.transform;
+        GameObject prop = Child("Helmet", zombie);
         prop.AddComponent<MeshRenderer>().sharedMaterial = brdf;
-        GameObject arrow = new GameObject("Arrow", typeof(BowArrow));
-        arrow.transform.parent = body.transform;
+        GameObject arrow = Child("Arrow", body);
+        arrow.AddComponent<BowArrow>();
         Shader dissolve = Shader.Find(uScriptAct_DissolveBRDF.SHADER_NAME);
         uScriptAct_DissolveBRDF node = new uScriptAct_DissolveBRDF();
         node.SetParent(zombie);
