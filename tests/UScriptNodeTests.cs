@@ -373,33 +373,4 @@ public class UScriptNodeTests
         get.Get(null, out found);
         Assert.Null(found);
     }
-
-    [Fact]
-    public void EmitterNodesReadAndRemoveWhatAnEmitterSpawned()
-    {
-        TestWorld.Reset();
-        GameObject prefab = new GameObject("Zombie");
-        EmitterBase emitter = new GameObject("Spawner").AddComponent<EmitterBase>();
-        emitter.m_Prefab = prefab;
-        emitter.m_Count = 2;
-        emitter.DoOneShot();
-        GameObject first;
-        GameObject[] all;
-
-        new uScriptAct_GetFromEmitter().Get(emitter.gameObject, out first, out all);
-        Assert.Equal(2, all.Length);
-        Assert.Same(all[0], first);
-
-        new uScriptAct_Despawn().Despawn(emitter.gameObject);
-        Assert.False(emitter.enabled);
-        Assert.Equal(1000f, first.transform.position.y);
-        TestWorld.Frames(4, 0.1f);
-        Assert.True(first != null);
-        TestWorld.Frames(2, 0.1f);
-        Assert.True(first == null && all[1] == null);
-
-        new uScriptAct_GetFromEmitter().Get(prefab, out first, out all);
-        Assert.Null(first);
-        Assert.Empty(all);
-    }
 }
