@@ -5,7 +5,6 @@ using UnityEngine;
 /// disables itself when the clip ends. The last one awoken is the cut-scene camera that the
 /// static ForceStart/ForceStop drive.
 /// </summary>
-[RequireComponent(typeof(Animation))]
 public class CameraBehavior : MonoBehaviour
 {
 	public AnimationClip m_AnimationClip;
