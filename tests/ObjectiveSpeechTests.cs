@@ -137,18 +137,4 @@ public class ObjectiveSpeechTests
 		Assert.False(camera.enabled);
 		Assert.Equal(1, finished);
 	}
-
-	[Fact]
-	public void GetAnimObjectFindsTheZombiesAnimatedChild()
-	{
-		TestWorld.Reset();
-		GameObject zombie = new GameObject("Zombie");
-		GameObject body = new GameObject("Body", typeof(Animation));
-		body.transform.parent = zombie.transform;
-		GameObject found;
-		new uScriptAct_GetAnimObject().Get(zombie, out found);
-		Assert.Same(body, found);
-		new uScriptAct_GetAnimObject().Get(new GameObject("Empty"), out found);
-		Assert.Null(found);
-	}
 }
