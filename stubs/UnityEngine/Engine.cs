@@ -10,7 +10,7 @@ namespace UnityEngine
 {
     public partial class Component
     {
-        internal bool m_Awoken, m_Started, m_Live;
+        internal bool m_Awoken, m_StartCalled, m_Live;
     }
 
     public class YieldInstruction { }
@@ -175,7 +175,7 @@ namespace UnityEngine
         static void CallAll(string message)
         {
             foreach (Component c in LiveComponents())
-                if (c.m_Started && c.m_Live && !c.m_Destroyed) Call(c, message);
+                if (c.m_StartCalled && c.m_Live && !c.m_Destroyed) Call(c, message);
         }
 
         internal static void Step(float realSeconds)
@@ -186,7 +186,7 @@ namespace UnityEngine
             Time.frameCount++;
 
             foreach (Component c in LiveComponents())
-                if (!c.m_Started && c.m_Live) { c.m_Started = true; Call(c, "Start"); }
+                if (!c.m_StartCalled && c.m_Live) { c.m_StartCalled = true; Call(c, "Start"); }
 
             s_FixedTime += Time.deltaTime;
             for (int i = 0; Time.fixedDeltaTime > 0f && s_FixedTime >= Time.fixedDeltaTime && i < 100; i++)
