@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>The ZER level scripts, each run by its component as a level holds it and started by the game's own event.</summary>
+public class LevelScriptZERTests
+{
+    /// <summary>Records the voice lines the speech table plays (it logs each one as it starts).</summary>
+    private sealed class Voice : IDisposable
+    {
+        private readonly TextWriter m_Console = Console.Out;
+        private readonly StringWriter m_Log = new StringWriter();
+
+        public Voice() { Console.SetOut(m_Log); }
+
+        public string[] Lines
+        {
+            get
+            {
+                return m_Log.ToString().Split('\n').Where(l => l.StartsWith("Speech "))
+                    .Select(l => l.Substring(7, l.IndexOf(':') - 7)).ToArray();
+            }
+        }
+
+        public void Dispose() { Console.SetOut(m_Console); }
+    }
+
+    /// <summary>Loads a level script: its component added to an inactive object, its fields set, then the object enabled.</summary>
+    private static T Script<T>(Action<T> fields) where T : Component
+    {
+        GameObject go = new GameObject(typeof(T).Name);
+        go.SetActive(false);
+        T script = go.AddComponent<T>();
+        fields(script);
+        go.SetActive(true);
+        TestWorld.Frames(1);
+        return script;
+    }
+
+    /// <summary>A trigger volume of the level that tells the script when the player enters it, as a trigger graph does.</summary>
+    private static GameObject Volume(Component script)
+    {
+        GameObject volume = new GameObject("Trigger");
+        uScript_TriggersCustom trigger = volume.AddComponent<uScript_TriggersCustom>();
+        trigger.TimesToTrigger = 0;
+        trigger.LayerMask = PhysX.LayerMask.Player;
+        uScriptAct_SendBehaviorEventToTarget send = new uScriptAct_SendBehaviorEventToTarget();
+        send.SetParent(volume);
+        trigger.OnEnterTrigger += (o, e) => send.SendMessageTriggerEnterEvent(new[] { script.gameObject }, false);
+        return volume;
+    }
+
+    /// <summary>A trigger sensor of the level (On regime) that sends MESSAGE_ON to the script when the player enters it.</summary>
+    private static TriggerSensor Terminal(uScriptCode script)
+    {
+        GameObject go = new GameObject("Terminal");
+        go.SetActive(false);
+        go.AddComponent<Collider>();
+        TriggerSensor sensor = go.AddComponent<TriggerSensor>();
+        sensor.m_Type = TriggerSensor.Regime.On;
+        sensor.m_EmitterHolder = new TriggerSensor.EmitterHolder { m_Emitters = new EmitterBase[0] };
+        sensor.m_MusicChangers = sensor.m_Others = new OneShotMonoBehaviour[0];
+        sensor.m_Audio = new AudioSource[0];
+        sensor.m_Lights = new Light[0];
+        sensor.m_Animation = new Animation[0];
+        sensor.m_Particle = new ParticleEmitter[0];
+        sensor.m_ParticleSystem = new ParticleSystem[0];
+        sensor.m_uScriptObjects = new[] { script };
+        go.SetActive(true);
+        return sensor;
+    }
+
+    private static Collider Player()
+    {
+        GameObject player = new GameObject("Player");
+        player.layer = 8;
+        return player.AddComponent<Collider>();
+    }
+
+    /// <summary>An emitter whose zombies start a battle when spawned; killing them all ends it.</summary>
+    private static EmitterBase Spawner()
+    {
+        EmitterBase emitter = new GameObject("Spawner").AddComponent<EmitterBase>();
+        emitter.m_Prefab = new GameObject("Zombie");
+        emitter.m_Count = 2;
+        emitter.enabled = false;
+        return emitter;
+    }
+
+    /// <summary>A door that counts the behaviour events it receives.</summary>
+    private static List<string> Door(GameObject door)
+    {
+        uScript_BehaviorCustom events = door.AddComponent<uScript_BehaviorCustom>();
+        events.TimesToTrigger = 0;
+        List<string> heard = new List<string>();
+        events.OnEnable += (o, e) => heard.Add("ENABLE from " + e.GameObject.name);
+        events.OnDisable += (o, e) => heard.Add("DISABLE from " + e.GameObject.name);
+        return heard;
+    }
+
+    private static ObjectiveManager.ObjectiveState? State(ObjectiveDefs.ObjectivesAll objective)
+    {
+        ObjectiveManager.ObjectiveState state;
+        return ObjectiveManager.m_States.TryGetValue((int)objective, out state) ? state : (ObjectiveManager.ObjectiveState?)null;
+    }
+
+    private static void Kill(EmitterBase emitter)
+    {
+        foreach (GameObject zombie in emitter.GetEmittedObjects().ToArray())
+            UnityEngine.Object.Destroy(zombie);
+        TestWorld.Frames(1);
+    }
+
+    [Fact]
+    public void ZER01_01StartTalksOnEntryThenStartsTheObjectiveAndOpensTheElevatorWhenTheBattleEnds()
+    {
+        TestWorld.Reset();
+        ObjectiveManager.m_States.Clear();
+        GameObject barrier = new GameObject("Barrier");
+        GameObject gate = new GameObject("Gate");
+        GameObject elevator = new GameObject("Elevator");
+        List<string> gateHeard = Door(gate), elevatorHeard = Door(elevator);
+        Script_ZER01_01_Start_Component script = Script<Script_ZER01_01_Start_Component>(s =>
+        {
+            s.Disable = new[] { gate };
+            s.EnableElevator = new[] { elevator };
+            s.TurnOff = new[] { barrier };
+        });
+        GameObject volume = Volume(script);
+
+        using (Voice voice = new Voice())
+        {
+            volume.SendMessage("OnTriggerEnter", Player());
+            TestWorld.Frames(85);
+            Assert.Equal(new[] { "DISABLE from Script_ZER01_01_Start_Component" }, gateHeard);
+            Assert.False(barrier.activeSelf);
+            Assert.Null(State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1));
+            TestWorld.Frames(10);
+            Assert.Equal(new[] { "ZER01_001.S", "ZER01_001", "ZER01_001.W" }, voice.Lines);
+        }
+        Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1));
+        Assert.Equal((int)ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1, ObjectiveManager.m_FirstHelperObjective);
+
+        EmitterBase spawner = Spawner();
+        spawner.DoOneShot();
+        TestWorld.Frames(1);
+        Assert.Empty(elevatorHeard);
+        Kill(spawner);
+        Assert.Equal(new[] { "ENABLE from Script_ZER01_01_Start_Component" }, elevatorHeard);
+        Assert.False(script.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ZER01_02TerminalStartsTheBattleAfterEntryAndAtTheTerminalMovesTheObjectivesOnOpensTheDoorAndTalks()
+    {
+        TestWorld.Reset();
+        ObjectiveManager.m_States.Clear();
+        GameObject door = new GameObject("Door");
+        List<string> doorHeard = Door(door);
+        GameObject despawner = new GameObject("Despawner"), battle = new GameObject("Battle"), spawner = new GameObject("Spawner");
+        despawner.SetActive(false);
+        battle.SetActive(false);
+        spawner.SetActive(false);
+        Script_ZER01_02_Terminal_Component script = Script<Script_ZER01_02_Terminal_Component>(s =>
+        {
+            s.EnableDoor = door;
+            s.TurnOnBattle = battle;
+            s.FirstDespawner = new[] { despawner };
+            s.TurnOnSpawner = new[] { spawner };
+        });
+        Collider player = Player();
+
+        Volume(script).SendMessage("OnTriggerEnter", player);
+        Assert.True(despawner.activeSelf);
+        TestWorld.Frames(19);
+        Assert.False(battle.activeSelf);
+        TestWorld.Frames(2);
+        Assert.True(battle.activeSelf);
+
+        using (Voice voice = new Voice())
+        {
+            Terminal(script).SendMessage("OnTriggerEnter", player);
+            TestWorld.Frames(2);
+            Assert.Equal(ObjectiveManager.ObjectiveState.Finished, State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1));
+            Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj2));
+            Assert.Equal((int)ObjectiveDefs.ObjectivesAll.ZER01_P_Obj2, ObjectiveManager.m_FirstHelperObjective);
+            Assert.Equal(new[] { "ENABLE from Script_ZER01_02_Terminal_Component" }, doorHeard);
+            TestWorld.Frames(55);
+            Assert.False(spawner.activeSelf);
+            TestWorld.Frames(10);
+            Assert.Equal(new[] { "ZER01_002.S", "ZER01_002.W" }, voice.Lines);
+        }
+        Assert.True(spawner.activeSelf);
+        Assert.False(script.gameObject.activeSelf);
+    }
+}
