@@ -196,4 +196,90 @@ public class LevelScriptZERTests
         Assert.True(spawner.activeSelf);
         Assert.False(script.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void ZER01_02aTerminalUnlocksTheDoorAndRemovesTheBlockersWhenTheBattleEnds()
+    {
+        TestWorld.Reset();
+        GameObject door = new GameObject("Door"), blocker = new GameObject("Blocker");
+        List<string> doorHeard = Door(door);
+        Script_ZER01_02a_Terminal_Component script = Script<Script_ZER01_02a_Terminal_Component>(s =>
+        {
+            s.BlockersOff = new[] { blocker };
+            s.UnlockDoor = new[] { door };
+        });
+        EmitterBase spawner = Spawner();
+
+        spawner.DoOneShot();
+        TestWorld.Frames(1);
+        UnityEngine.Object.Destroy(spawner.GetEmittedObjects()[0]);
+        TestWorld.Frames(1);
+        Assert.Empty(doorHeard);
+        Assert.True(blocker.activeSelf);
+        Kill(spawner);
+
+        Assert.Equal(new[] { "ENABLE from Script_ZER01_02a_Terminal_Component" }, doorHeard);
+        Assert.False(blocker.activeSelf);
+        Assert.False(script.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ZER02_05SurviveMovesTheObjectivesOnAfterTheEntryLineAndLeavesAfterTheFirstKillsLine()
+    {
+        TestWorld.Reset();
+        ObjectiveManager.m_States.Clear();
+        Script_ZER02_05_Survive_Component script = Script<Script_ZER02_05_Survive_Component>(s => { });
+        EmitterBase spawner = Spawner();
+        spawner.m_Count = 3;
+
+        using (Voice voice = new Voice())
+        {
+            Volume(script).SendMessage("OnTriggerEnter", Player());
+            TestWorld.Frames(29);
+            Assert.Null(State(ObjectiveDefs.ObjectivesAll.ZER02_P_Obj4));
+            TestWorld.Frames(2);
+            Assert.Equal(ObjectiveManager.ObjectiveState.Finished, State(ObjectiveDefs.ObjectivesAll.ZER02_P_Obj4));
+            Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.ZER02_P_Obj5));
+            Assert.Equal((int)ObjectiveDefs.ObjectivesAll.ZER02_P_Obj5, ObjectiveManager.m_FirstHelperObjective);
+
+            spawner.DoOneShot();
+            TestWorld.Frames(1);
+            UnityEngine.Object.Destroy(spawner.GetEmittedObjects()[0]);
+            TestWorld.Frames(1);
+            UnityEngine.Object.Destroy(spawner.GetEmittedObjects()[0]);
+            TestWorld.Frames(75);
+            Assert.True(script.gameObject.activeSelf);
+            TestWorld.Frames(10);
+            Assert.Equal(new[] { "ZER02_012", "ZER02_013" }, voice.Lines);
+        }
+        Assert.False(script.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ZER03_04SurviveOpensTheFirstZombiesDoorWhenTheBattleStartsAndBringsTheSecondWaveWhenItEnds()
+    {
+        TestWorld.Reset();
+        GameObject field = new GameObject("Field"), door = new GameObject("Door"), secondWave = new GameObject("SecondWave");
+        secondWave.SetActive(false);
+        List<string> doorHeard = Door(door);
+        Script_ZER03_04_Survive_Component script = Script<Script_ZER03_04_Survive_Component>(s =>
+        {
+            s.TurnOffField = new[] { field };
+            s.TurnOnFirstZombiesDoor = new[] { door };
+            s.TurnOnSecondZombies = new[] { secondWave };
+        });
+        EmitterBase spawner = Spawner();
+
+        spawner.DoOneShot();
+        TestWorld.Frames(1);
+        Assert.False(field.activeSelf);
+        UnityEngine.Object.Destroy(spawner.GetEmittedObjects()[0]);
+        TestWorld.Frames(1);
+        Assert.Equal(new[] { "ENABLE from Script_ZER03_04_Survive_Component" }, doorHeard);
+        Assert.False(secondWave.activeSelf);
+        Kill(spawner);
+
+        Assert.True(secondWave.activeSelf);
+        Assert.False(script.gameObject.activeSelf);
+    }
 }
