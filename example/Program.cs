@@ -76,7 +76,17 @@ public static class Program
         }
         Object.Destroy(zombie);
 
-        // World objects: an emitter's zombies start a battle, each death updates it, the last ends it; a door tween opens.
+        // World objects and a level script: an emitter's zombies start a battle, each death updates it, the last ends it.
+        // Script_ZER03_04_Survive turns the force field off when the battle starts and the second wave on when it ends.
+        var field = new GameObject("Field");
+        var secondWave = new GameObject("SecondWave");
+        secondWave.SetActive(false);
+        var survive = new GameObject("Script_ZER03_04_Survive");
+        survive.SetActive(false);
+        var levelScript = survive.AddComponent<Script_ZER03_04_Survive_Component>();
+        levelScript.TurnOffField = new[] { field };
+        levelScript.TurnOnSecondZombies = new[] { secondWave };
+        survive.SetActive(true);
         var battle = new GameObject("BattleScript").AddComponent<uScript_OnBattleStateChanged>();
         battle.BattleStart += (o, e) => Debug.Log("Battle started with " + e.Combatants + " combatants");
         battle.BattleUpdate += (o, e) => Debug.Log("Combatants left: " + e.Combatants);
@@ -87,9 +97,12 @@ public static class Program
         spawner.enabled = false;
         spawner.DoOneShot();
         Time.Step(0.1f);
+        Debug.Log("ZER03_04: field active " + field.activeSelf);
         foreach (GameObject combatant in spawner.GetEmittedObjects().ToArray())
             combatant.GetComponent<Destruction>().ReceiveDamage(150f, Destruction.DamageType.Bullet, null);
         Time.Step(0.1f);
+        Debug.Log("ZER03_04: second wave active " + secondWave.activeSelf + ", script active " + survive.activeSelf);
+        // A door tween opens.
         var door = new GameObject("Door");
         var doorTweens = door.AddComponent<HOTweenComponent>();
         var openTween = Holoville.HOTween.HOTween.To(door.transform, 1f, new Holoville.HOTween.TweenParms()
