@@ -206,6 +206,7 @@ public class Script_AW00_07 : uScriptLogic {
         Relay_FinishedPlaying_6();
     }
     void Relay_BattleStart_1() {
+        Relay_In_2();
     }
     
     void Relay_BattleUpdate_1() {
@@ -221,8 +222,7 @@ public class Script_AW00_07 : uScriptLogic {
     
     /// <summary>
     /// Entry of the timed chain: a 3-second delay, then slow motion and a second 1-second delay,
-    /// then the speech line. Nothing shown calls this method, so the chain runs only if some other
-    /// code invokes it.
+    /// then the speech line, started when a battle starts.
     /// </summary>
     void Relay_In_2() {
         logic_uScriptAct_Delay_uScriptAct_Delay_2.In(logic_uScriptAct_Delay_Duration_2)
