@@ -65,6 +65,10 @@ public class LevelScriptAWTests
         TestWorld.Frames(1);
     }
 
+    /// <summary>
+    /// The player, on the layer the trigger sensors watch. No code of the project turns a collider's entry into
+    /// MESSAGE_TRIGGER_ENTER, so the tests send that uScript event as a trigger would.
+    /// </summary>
     private static GameObject Player()
     {
         GameObject player = new GameObject("Player");
