@@ -6,8 +6,8 @@ using UnityEngine;
 public static class GooglePlayDownloader
 {
 	// What the package manager tells the plugin about the installed game.
-	public static string PackageName = "com.gamepublisher.game";
-	public static int VersionCode = 19;
+	const string PackageName = "com.gamepublisher.game";
+	const int VersionCode = 19;
 
 	// Null when the storage (the data path) is not there.
 	public static string GetExpansionFilePath()
