@@ -12,8 +12,51 @@ public static class Program
         for (int frame = 0; frame < count; frame++) Time.Step(0.1f);
     }
 
+    static UIButton Button(string name)
+    {
+        var button = new GameObject(name).AddComponent<UIButton>();
+        new GameObject(name + "Label").AddComponent<UILabel>().transform.SetParent(button.transform);
+        return button;
+    }
+
     public static void Main()
     {
+        // Start-up screens: the OBB download screen asks for the missing data file; the FPS label; the free-to-play switch.
+        string obbPath = GooglePlayDownloader.GetMainOBBPath_ifNoExist(GooglePlayDownloader.GetExpansionFilePath());
+        if (System.IO.File.Exists(obbPath)) System.IO.File.Delete(obbPath);
+        var screenObject = new GameObject("OBBScreen");
+        screenObject.SetActive(false);
+        var screen = screenObject.AddComponent<CustomOBBDownloader>();
+        screen.m_LoadingScreen = new GameObject("LoadingScreen");
+        screen.m_StatusLabel = new GameObject("Status").AddComponent<UILabel>();
+        screen.m_ProgressBar = new GameObject("ProgressBar").AddComponent<UISlider>();
+        screen.m_ProgressBarLabel = new GameObject("ProgressLabel").AddComponent<UILabel>();
+        screen.m_StartButton = Button("Start");
+        screen.m_ExitButton = Button("Exit");
+        screen.m_CancelButton = Button("Cancel");
+        screen.m_Stretch = screenObject.AddComponent<UIStretch>();
+        screenObject.SetActive(true);
+        Time.Step(0.02f);
+        Debug.Log("OBB screen: " + screen.m_StatusLabel.text.Replace("\r\n", " ") + " [" + screen.m_StartButton.GetComponentInChildren<UILabel>().text
+            + "/" + screen.m_ExitButton.GetComponentInChildren<UILabel>().text + "]");
+        Object.Destroy(screenObject);
+        var fpsLabel = new GameObject("FPSLabel").AddComponent<UILabel>();
+        var fpsCounter = new GameObject("FPSCounter");
+        fpsCounter.SetActive(false);
+        fpsCounter.AddComponent<ShowFPS>().m_UILabel = fpsLabel;
+        fpsCounter.SetActive(true);
+        for (int frame = 0; frame < 20; frame++) Time.Step(1f / 30f);
+        Debug.Log("FPS label: " + fpsLabel.text);
+        var premiumShop = new GameObject("PremiumShop");
+        var deleterObject = new GameObject("FreeToPlayDeleter");
+        deleterObject.SetActive(false);
+        var deleter = deleterObject.AddComponent<FreeToPlayVSPremium_Deleter>();
+        deleter.m_GameObjectToDelete = new[] { premiumShop };
+        deleter.m_ReactWhen = FreeToPlayVSPremium_Deleter.Reaction.FreeToPlay;
+        deleterObject.SetActive(true);
+        Time.Step(0.02f);
+        Debug.Log("Free to play: PremiumShop " + (premiumShop == null ? "deleted" : "kept"));
+
         // Part 003: the TimeManager of the level.
         new GameObject("TimeManager", typeof(TimeManager));
 

@@ -43,7 +43,7 @@ namespace UnityEngine
         public static bool isPlaying { get { return true; } }
     }
 
-    public static class Screen
+    public static partial class Screen
     {
         public static int width { get { return 1280; } }
         public static int height { get { return 720; } }

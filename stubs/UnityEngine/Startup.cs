@@ -45,4 +45,8 @@ namespace UnityEngine
 		}
 	}
 
+	public static partial class Screen
+	{
+		public static int sleepTimeout = SleepTimeout.SystemSetting;
+	}
 }
