@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -18,28 +17,6 @@ public class LevelScriptAWTests
         }
     }
 
-    /// <summary>Keeps what the game prints while it lives, to tell which speech lines were played.</summary>
-    private sealed class Printed : IDisposable
-    {
-        private readonly TextWriter m_Console = Console.Out;
-        private readonly StringWriter m_Text = new StringWriter();
-
-        public Printed() { Console.SetOut(m_Text); }
-        public bool Said(string inSpeechID) { return m_Text.ToString().Contains("Speech " + inSpeechID + ":"); }
-        public void Dispose() { Console.SetOut(m_Console); }
-    }
-
-    /// <summary>A component as a scene load makes it: added to an inactive object, fields set, then activated.</summary>
-    private static T Place<T>(string name, Action<T> fields) where T : Component
-    {
-        GameObject go = new GameObject(name);
-        go.SetActive(false);
-        T component = go.AddComponent<T>();
-        fields(component);
-        go.SetActive(true);
-        return component;
-    }
-
     private static Switch Door(string name)
     {
         return new GameObject(name).AddComponent<Switch>();
@@ -47,7 +24,7 @@ public class LevelScriptAWTests
 
     private static EmitterBase Spawner(int count)
     {
-        return Place<EmitterBase>("Spawner", e => { e.m_Prefab = new GameObject("Zombie"); e.m_Count = count; e.enabled = false; });
+        return TestWorld.Place<EmitterBase>("Spawner", e => { e.m_Prefab = new GameObject("Zombie"); e.m_Count = count; e.enabled = false; });
     }
 
     /// <summary>The spawner's zombies come; the battle starts on their first frame.</summary>
@@ -88,7 +65,7 @@ public class LevelScriptAWTests
     {
         TestWorld.Reset();
         new GameObject("Time", typeof(TimeManager));
-        Script_AW00_07_Component script = Place<Script_AW00_07_Component>("AW00_07", s => { });
+        Script_AW00_07_Component script = TestWorld.Place<Script_AW00_07_Component>("AW00_07", s => { });
         EmitterBase spawner = Spawner(2);
         using (Printed printed = new Printed())
         {
@@ -97,9 +74,9 @@ public class LevelScriptAWTests
             Assert.Equal(1f, Time.timeScale);
             TestWorld.Frames(10);
             Assert.Equal(0.25f, Time.timeScale, 3);
-            Assert.False(printed.Said("AWA00_013"));
+            Assert.DoesNotContain("AWA00_013", printed.Speeches);
             TestWorld.Frames(40);
-            Assert.True(printed.Said("AWA00_013"));
+            Assert.Contains("AWA00_013", printed.Speeches);
         }
         Assert.True(script.gameObject.activeSelf);
         Win(spawner);
@@ -116,13 +93,13 @@ public class LevelScriptAWTests
         Switch door = Door("Door");
         Switch light = Door("Light");
         light.transform.parent = door.transform;
-        Place<Script_AW01_01_Component>("AW01_01", s => { s.Trigger_Start = trigger; s.Disable = new[] { door.gameObject }; s.Turn_Off = new[] { hint }; });
+        TestWorld.Place<Script_AW01_01_Component>("AW01_01", s => { s.Trigger_Start = trigger; s.Disable = new[] { door.gameObject }; s.Turn_Off = new[] { hint }; });
         BulletTime.IsEnabled = true;
         TestWorld.Frames(1);
         using (Printed printed = new Printed())
         {
             trigger.SendMessage("CustomEvent", new uScriptCustomEvent.CustomEventData("MESSAGE_TRIGGER_ENTER", null, Player()));
-            Assert.True(printed.Said("AWA01_001"));
+            Assert.Contains("AWA01_001", printed.Speeches);
         }
         Assert.False(hint.activeSelf);
         Assert.Equal(new[] { "MESSAGE_DISABLE from AW01_01" }, door.m_Heard);
@@ -141,7 +118,7 @@ public class LevelScriptAWTests
     {
         TestWorld.Reset();
         new GameObject("Time", typeof(TimeManager));
-        Place<Script_AW02_03_Component>("AW02_03", s => { });
+        TestWorld.Place<Script_AW02_03_Component>("AW02_03", s => { });
         EmitterBase spawner = Spawner(1);
         Fight(spawner);
         TestWorld.Frames(40);
@@ -160,7 +137,7 @@ public class LevelScriptAWTests
     {
         TestWorld.Reset();
         Switch lift = Door("Lift");
-        T script = Place<T>(name, s => enableLift(s, new[] { lift.gameObject }));
+        T script = TestWorld.Place<T>(name, s => enableLift(s, new[] { lift.gameObject }));
         EmitterBase spawner = Spawner(2);
         Fight(spawner);
         Assert.Empty(lift.m_Heard);
@@ -181,23 +158,6 @@ public class LevelScriptAWTests
         EnablesTheLiftWhenTheBattleEnds<Script_AW04_04a_Fight_Component>("AW04_04a", (s, lift) => s.EnableLift = lift);
     }
 
-    private static TriggerSensor Sensor(uScriptCode script)
-    {
-        return Place<TriggerSensor>("Sensor", s =>
-        {
-            s.gameObject.AddComponent<Collider>();
-            s.m_Type = TriggerSensor.Regime.On;
-            s.m_EmitterHolder = new TriggerSensor.EmitterHolder { m_Emitters = new EmitterBase[0] };
-            s.m_MusicChangers = s.m_Others = new OneShotMonoBehaviour[0];
-            s.m_Audio = new AudioSource[0];
-            s.m_Lights = new Light[0];
-            s.m_Animation = new Animation[0];
-            s.m_Particle = new ParticleEmitter[0];
-            s.m_ParticleSystem = new ParticleSystem[0];
-            s.m_uScriptObjects = new[] { script };
-        });
-    }
-
     [Fact]
     public void AW04_03WhenThePowerIsOnEnablesSwitchesStartsTheSpawnerThenSpeaksAndSetsTheNextObjective()
     {
@@ -208,14 +168,14 @@ public class LevelScriptAWTests
         GameObject spawner = new GameObject("Spawner"), checkDead = new GameObject("CheckDead1");
         spawner.SetActive(false);
         checkDead.SetActive(false);
-        Script_AW04_03_Power_Component script = Place<Script_AW04_03_Power_Component>("AW04_03", s =>
+        Script_AW04_03_Power_Component script = TestWorld.Place<Script_AW04_03_Power_Component>("AW04_03", s =>
         {
             s.Enable = enable.gameObject;
             s.DisableTemp = temp.gameObject;
             s.EnableSpawner = spawner;
             s.CheckDead1 = checkDead;
         });
-        TriggerSensor sensor = Sensor(script);
+        TriggerSensor sensor = TestWorld.Sensor("Sensor", TriggerSensor.Regime.On, s => s.m_uScriptObjects = new[] { script });
         TestWorld.Frames(1);
         using (Printed printed = new Printed())
         {
@@ -226,9 +186,9 @@ public class LevelScriptAWTests
             Assert.Equal(ObjectiveManager.ObjectiveState.Finished, finished());
             Assert.True(spawner.activeSelf && checkDead.activeSelf);
             TestWorld.Frames(10);
-            Assert.True(printed.Said("AWA04_001.S"));
+            Assert.Contains("AWA04_001.S", printed.Speeches);
             TestWorld.Frames(30);
-            Assert.True(printed.Said("AWA04_004.W"));
+            Assert.Contains("AWA04_004.W", printed.Speeches);
             Assert.Null(next());
             TestWorld.Frames(35);
             Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, next());
@@ -242,7 +202,7 @@ public class LevelScriptAWTests
         Func<ObjectiveManager.ObjectiveState?> shaft = Objective(ObjectiveDefs.ObjectivesAll.AW04_P_Obj6);
         Func<ObjectiveManager.ObjectiveState?> next = Objective(ObjectiveDefs.ObjectivesAll.AW04_P_Obj7);
         Switch door = Door("Door");
-        Script_AW04_05_Shaft_Component script = Place<Script_AW04_05_Shaft_Component>("AW04_05", s => s.OpenDoor = door.gameObject);
+        Script_AW04_05_Shaft_Component script = TestWorld.Place<Script_AW04_05_Shaft_Component>("AW04_05", s => s.OpenDoor = door.gameObject);
         EmitterBase spawner = Spawner(2);
         TestWorld.Frames(1);
         script.SendMessage("CustomEvent", new uScriptCustomEvent.CustomEventData("MESSAGE_TRIGGER_ENTER", null, Player()));
@@ -252,9 +212,9 @@ public class LevelScriptAWTests
         using (Printed printed = new Printed())
         {
             Win(spawner);
-            Assert.True(printed.Said("AWA04_001"));
+            Assert.Contains("AWA04_001", printed.Speeches);
             TestWorld.Frames(31);
-            Assert.True(printed.Said("AWA04_006.W"));
+            Assert.Contains("AWA04_006.W", printed.Speeches);
             Assert.Empty(door.m_Heard);
             TestWorld.Frames(35);
         }

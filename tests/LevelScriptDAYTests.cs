@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 using Object = UnityEngine.Object;
@@ -9,44 +7,22 @@ using Object = UnityEngine.Object;
 /// <summary>The DAY00, DAY01, DAY03 and SYS00 level scripts, each run by its component in a level, started as the game starts it.</summary>
 public class LevelScriptDAYTests : IDisposable
 {
-    readonly TextWriter m_Console = Console.Out;
-    readonly StringWriter m_Log = new StringWriter();
+    readonly Printed m_Printed = new Printed();
 
     public LevelScriptDAYTests()
     {
-        Console.SetOut(m_Log);
         ObjectiveManager.m_States.Clear();
     }
 
     public void Dispose()
     {
-        Console.SetOut(m_Console);
-    }
-
-    /// <summary>The ids of the speeches played so far, in order.</summary>
-    List<string> Spoken()
-    {
-        List<string> ids = new List<string>();
-        foreach (Match m in Regex.Matches(m_Log.ToString(), @"^Speech (\S+):", RegexOptions.Multiline))
-            ids.Add(m.Groups[1].Value);
-        return ids;
+        m_Printed.Dispose();
     }
 
     static ObjectiveManager.ObjectiveState? State(ObjectiveDefs.ObjectivesAll objective)
     {
         ObjectiveManager.ObjectiveState state;
         return ObjectiveManager.m_States.TryGetValue((int)objective, out state) ? state : (ObjectiveManager.ObjectiveState?)null;
-    }
-
-    /// <summary>The component as a scene load makes it: added to an inactive object, its fields set, then activated.</summary>
-    static T Level<T>(Action<T> inspector) where T : Component
-    {
-        GameObject go = new GameObject(typeof(T).Name);
-        go.SetActive(false);
-        T script = go.AddComponent<T>();
-        inspector(script);
-        go.SetActive(true);
-        return script;
     }
 
     /// <summary>A door, or any target of behavior events: the events it hears.</summary>
@@ -81,25 +57,6 @@ public class LevelScriptDAYTests : IDisposable
         return area.GetComponent<Collider>();
     }
 
-    /// <summary>A one-shot trigger sensor (a code terminal) linked to a script.</summary>
-    static TriggerSensor Terminal(uScriptCode script)
-    {
-        GameObject go = new GameObject("Terminal", typeof(Collider));
-        go.SetActive(false);
-        TriggerSensor s = go.AddComponent<TriggerSensor>();
-        s.m_Type = TriggerSensor.Regime.OneShot;
-        s.m_EmitterHolder = new TriggerSensor.EmitterHolder { m_Emitters = new EmitterBase[0] };
-        s.m_MusicChangers = s.m_Others = new OneShotMonoBehaviour[0];
-        s.m_Audio = new AudioSource[0];
-        s.m_Lights = new Light[0];
-        s.m_Animation = new Animation[0];
-        s.m_Particle = new ParticleEmitter[0];
-        s.m_ParticleSystem = new ParticleSystem[0];
-        s.m_uScriptObjects = new[] { script };
-        go.SetActive(true);
-        return s;
-    }
-
     static EmitterBase Spawner(int count)
     {
         EmitterBase emitter = new GameObject("Spawner").AddComponent<EmitterBase>();
@@ -124,7 +81,7 @@ public class LevelScriptDAYTests : IDisposable
         TestWorld.Reset();
         GameObject lights = new GameObject("Lights"), door = new GameObject("Door");
         List<string> heard = Door(door);
-        Script_DAY00_01_Start_Component script = Level<Script_DAY00_01_Start_Component>(s =>
+        Script_DAY00_01_Start_Component script = TestWorld.Place<Script_DAY00_01_Start_Component>(s =>
         {
             s.TurnOff = new[] { lights };
             s.LockDoor = new[] { door };
@@ -135,13 +92,13 @@ public class LevelScriptDAYTests : IDisposable
         trigger.SendMessage("OnTriggerEnter", Player());
         Assert.False(lights.activeSelf);
         Assert.Equal(new[] { "DISABLE" }, heard);
-        Assert.Equal(new[] { "DAY00_001" }, Spoken());
+        Assert.Equal(new[] { "DAY00_001" }, m_Printed.Speeches);
         TestWorld.Frames(31);
         Assert.Null(State(ObjectiveDefs.ObjectivesAll.DAY00_P_Obj1));
         TestWorld.Frames(31);
         Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.DAY00_P_Obj1));
         TestWorld.Frames(31);
-        Assert.Equal(new[] { "DAY00_001", "DAY00_001.W", "DAY00_002", "DAY00_001.S" }, Spoken());
+        Assert.Equal(new[] { "DAY00_001", "DAY00_001.W", "DAY00_002", "DAY00_001.S" }, m_Printed.Speeches);
     }
 
     [Fact]
@@ -151,21 +108,21 @@ public class LevelScriptDAYTests : IDisposable
         GameObject door = new GameObject("Door1"), zombies = new GameObject("Zombies");
         zombies.SetActive(false);
         List<string> heard = Door(door);
-        Script_DAY00_02_Codes_Component script = Level<Script_DAY00_02_Codes_Component>(s =>
+        Script_DAY00_02_Codes_Component script = TestWorld.Place<Script_DAY00_02_Codes_Component>(s =>
         {
             s.OpenDoor1 = new[] { door };
             s.TurnOnZombies = new[] { zombies };
         });
-        TriggerSensor terminal = Terminal(script);
+        TriggerSensor terminal = TestWorld.Sensor("Terminal", TriggerSensor.Regime.OneShot, s => s.m_uScriptObjects = new[] { script });
         TestWorld.Frames(1);
 
         terminal.SendMessage("OnTriggerEnter", Player());
         TestWorld.Frames(1);
         Assert.Equal(ObjectiveManager.ObjectiveState.Finished, State(ObjectiveDefs.ObjectivesAll.DAY00_P_Obj1));
-        Assert.Equal(new[] { "DAY00_003" }, Spoken());
+        Assert.Equal(new[] { "DAY00_003" }, m_Printed.Speeches);
         Assert.False(zombies.activeSelf);
         TestWorld.Frames(31);
-        Assert.Equal(new[] { "DAY00_003", "DAY00_002.W" }, Spoken());
+        Assert.Equal(new[] { "DAY00_003", "DAY00_002.W" }, m_Printed.Speeches);
         Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.DAY00_P_Obj2));
         Assert.Equal(new[] { "ENABLE" }, heard);
         Assert.True(zombies.activeSelf);
@@ -178,19 +135,19 @@ public class LevelScriptDAYTests : IDisposable
         GameObject door = new GameObject("Door2"), zombies = new GameObject("Zombies");
         zombies.SetActive(false);
         List<string> heard = Door(door);
-        Script_DAY00_02a_Codes_Component script = Level<Script_DAY00_02a_Codes_Component>(s =>
+        Script_DAY00_02a_Codes_Component script = TestWorld.Place<Script_DAY00_02a_Codes_Component>(s =>
         {
             s.OpenDoor2 = new[] { door };
             s.TurnOnZombies = new[] { zombies };
         });
-        TriggerSensor terminal = Terminal(script);
+        TriggerSensor terminal = TestWorld.Sensor("Terminal", TriggerSensor.Regime.OneShot, s => s.m_uScriptObjects = new[] { script });
         TestWorld.Frames(1);
 
         terminal.SendMessage("OnTriggerEnter", Player());
         TestWorld.Frames(1);
         Assert.Equal(ObjectiveManager.ObjectiveState.Finished, State(ObjectiveDefs.ObjectivesAll.DAY00_P_Obj2));
         TestWorld.Frames(31);
-        Assert.Equal(new[] { "DAY00_004", "DAY00_003.W" }, Spoken());
+        Assert.Equal(new[] { "DAY00_004", "DAY00_003.W" }, m_Printed.Speeches);
         Assert.Null(State(ObjectiveDefs.ObjectivesAll.DAY00_P_Obj3));
         Assert.Empty(heard);
         TestWorld.Frames(31);
@@ -206,7 +163,7 @@ public class LevelScriptDAYTests : IDisposable
         Application.LoadLevel(0);
         TestWorld.Frames(1);
         decimal gold = Unibiller.GetCurrencyBalance("goldbar");
-        Level<Script_DAY01_05_Battle_Component>(s => { });
+        TestWorld.Place<Script_DAY01_05_Battle_Component>(s => { });
         EmitterBase wave = Spawner(3);
         TestWorld.Frames(1);
 
@@ -232,7 +189,7 @@ public class LevelScriptDAYTests : IDisposable
         EmitterBase secondWave = Spawner(2);
         secondWave.gameObject.SetActive(false);
         secondWave.enabled = true;
-        Script_DAY03_02_SecondWave_Component script = Level<Script_DAY03_02_SecondWave_Component>(s =>
+        Script_DAY03_02_SecondWave_Component script = TestWorld.Place<Script_DAY03_02_SecondWave_Component>(s =>
         {
             s.Alarm = alarm;
             s.SecondSpawner = secondWave.gameObject;
@@ -246,11 +203,11 @@ public class LevelScriptDAYTests : IDisposable
         trigger.SendMessage("OnTriggerEnter", Player());
         Assert.Equal(ObjectiveManager.ObjectiveState.Finished, State(ObjectiveDefs.ObjectivesAll.DAY03_P_Obj1));
         TestWorld.Frames(31);
-        Assert.Equal(new[] { "DAY03_002.W" }, Spoken());
+        Assert.Equal(new[] { "DAY03_002.W" }, m_Printed.Speeches);
         Assert.False(secondWave.gameObject.activeSelf);
         TestWorld.Frames(31);
         Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.DAY03_P_Obj2));
-        Assert.Equal(new[] { "DAY03_002.W", "DAY03_002" }, Spoken());
+        Assert.Equal(new[] { "DAY03_002.W", "DAY03_002" }, m_Printed.Speeches);
         Assert.Equal(new[] { "TOGGLE" }, heard);
         Assert.True(siren.GetComponent<AudioSource>().isPlaying);
         TestWorld.Frames(20);
@@ -271,7 +228,7 @@ public class LevelScriptDAYTests : IDisposable
         helper.SetActive(false);
         List<string> heard = Door(door);
         EmitterBase wave = Spawner(2);
-        Level<Script_SYS00_03_Battle_Component>(s =>
+        TestWorld.Place<Script_SYS00_03_Battle_Component>(s =>
         {
             s.Enable = new[] { door };
             s.EnableHelpers = new[] { helper };
@@ -285,6 +242,6 @@ public class LevelScriptDAYTests : IDisposable
         KillAll(wave);
         Assert.Equal(new[] { "ENABLE" }, heard);
         Assert.True(helper.activeSelf);
-        Assert.Equal(new[] { "SYS00_004.W" }, Spoken());
+        Assert.Equal(new[] { "SYS00_004.W" }, m_Printed.Speeches);
     }
 }

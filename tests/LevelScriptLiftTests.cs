@@ -6,17 +6,6 @@ using Xunit;
 /// <summary>The level scripts AW00_Objective_P01, Script_SYS00_02a_Turret2, Lift_Door, Lift_Button_Outside and Toggle_HOTWeen, each run by its component.</summary>
 public class LevelScriptLiftTests
 {
-    /// <summary>Adds T to a new inactive object, lets the caller set its fields, then activates it as a scene load does.</summary>
-    private static T Place<T>(string name, System.Action<T> setup) where T : Component
-    {
-        GameObject go = new GameObject(name);
-        go.SetActive(false);
-        T component = go.AddComponent<T>();
-        setup(component);
-        go.SetActive(true);
-        return component;
-    }
-
     private static Tweener Paused(Transform target, string id, Vector3 to)
     {
         Tweener tween = HOTween.To(target, 1f, new TweenParms().Prop("position", new PlugVector3(to, false)).Ease(EaseType.Linear));
@@ -55,7 +44,7 @@ public class LevelScriptLiftTests
         music.m_Prefab = new GameObject("Sound");
         music.m_Count = 2;
         music.enabled = false;
-        Place<AW00_Objective_P01_Component>("AW00_Objective_P01", s => { s.SetPlayerHP = 40f; s.OneShotMonobehaviours = new OneShotMonoBehaviour[] { music }; });
+        TestWorld.Place<AW00_Objective_P01_Component>("AW00_Objective_P01", s => { s.SetPlayerHP = 40f; s.OneShotMonobehaviours = new OneShotMonoBehaviour[] { music }; });
 
         TestWorld.Frames(2);
 
@@ -75,7 +64,7 @@ public class LevelScriptLiftTests
         spawner.m_Prefab = new GameObject("Zombie");
         spawner.m_Count = 5;
         spawner.m_Interval = 1f;
-        Place<Script_SYS00_02a_Turret2_Component>("SYS00_02a", s => { s.Turret = turret; s.TurnOffPath = new[] { path }; s.Spawner = new[] { spawner.gameObject }; });
+        TestWorld.Place<Script_SYS00_02a_Turret2_Component>("SYS00_02a", s => { s.Turret = turret; s.TurnOffPath = new[] { path }; s.Spawner = new[] { spawner.gameObject }; });
         TestWorld.Frames(2);
         int spawned = spawner.GetEmittedObjects().Count;
 
@@ -121,7 +110,7 @@ public class LevelScriptLiftTests
         GameObject area = new GameObject("TriggerArea");
         GameObject button = new GameObject("Button");
         button.transform.position = new Vector3(0, 1, 3);
-        Place<Lift_Button_Outside_Component>("Lift_Button_Outside", s => { s.TriggerArea = area; s.Button = button; s.Lift = lift; s.LiftTarget = door; });
+        TestWorld.Place<Lift_Button_Outside_Component>("Lift_Button_Outside", s => { s.TriggerArea = area; s.Button = button; s.Lift = lift; s.LiftTarget = door; });
         Collider player = new GameObject("Player").AddComponent<Collider>();
         player.gameObject.layer = 8;
         ControllerManager.Button use = ControllerManager.GetButton(ControllerManager.ButtonType.Use);
@@ -153,7 +142,7 @@ public class LevelScriptLiftTests
         tweens.generatedTweeners.Add(Paused(gate.transform, "OFF", Vector3.zero));
         Portal portal = new GameObject("Portal").AddComponent<Portal>();
         Renderer field = new GameObject("Field").AddComponent<MeshRenderer>();
-        Toggle_HOTWeen_Component toggle = Place<Toggle_HOTWeen_Component>("Toggle", s =>
+        Toggle_HOTWeen_Component toggle = TestWorld.Place<Toggle_HOTWeen_Component>("Toggle", s =>
         {
             s.OnOffHOTWeen = tweens;
             s.Portals = new[] { portal };

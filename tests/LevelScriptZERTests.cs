@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -8,34 +7,10 @@ using Xunit;
 /// <summary>The ZER level scripts, each run by its component as a level holds it and started by the game's own event.</summary>
 public class LevelScriptZERTests
 {
-    /// <summary>Records the voice lines the speech table plays (it logs each one as it starts).</summary>
-    private sealed class Voice : IDisposable
-    {
-        private readonly TextWriter m_Console = Console.Out;
-        private readonly StringWriter m_Log = new StringWriter();
-
-        public Voice() { Console.SetOut(m_Log); }
-
-        public string[] Lines
-        {
-            get
-            {
-                return m_Log.ToString().Split('\n').Where(l => l.StartsWith("Speech "))
-                    .Select(l => l.Substring(7, l.IndexOf(':') - 7)).ToArray();
-            }
-        }
-
-        public void Dispose() { Console.SetOut(m_Console); }
-    }
-
     /// <summary>Loads a level script: its component added to an inactive object, its fields set, then the object enabled.</summary>
     private static T Script<T>(Action<T> fields) where T : Component
     {
-        GameObject go = new GameObject(typeof(T).Name);
-        go.SetActive(false);
-        T script = go.AddComponent<T>();
-        fields(script);
-        go.SetActive(true);
+        T script = TestWorld.Place(fields);
         TestWorld.Frames(1);
         return script;
     }
@@ -51,26 +26,6 @@ public class LevelScriptZERTests
         send.SetParent(volume);
         trigger.OnEnterTrigger += (o, e) => send.SendMessageTriggerEnterEvent(new[] { script.gameObject }, false);
         return volume;
-    }
-
-    /// <summary>A trigger sensor of the level (On regime) that sends MESSAGE_ON to the script when the player enters it.</summary>
-    private static TriggerSensor Terminal(uScriptCode script)
-    {
-        GameObject go = new GameObject("Terminal");
-        go.SetActive(false);
-        go.AddComponent<Collider>();
-        TriggerSensor sensor = go.AddComponent<TriggerSensor>();
-        sensor.m_Type = TriggerSensor.Regime.On;
-        sensor.m_EmitterHolder = new TriggerSensor.EmitterHolder { m_Emitters = new EmitterBase[0] };
-        sensor.m_MusicChangers = sensor.m_Others = new OneShotMonoBehaviour[0];
-        sensor.m_Audio = new AudioSource[0];
-        sensor.m_Lights = new Light[0];
-        sensor.m_Animation = new Animation[0];
-        sensor.m_Particle = new ParticleEmitter[0];
-        sensor.m_ParticleSystem = new ParticleSystem[0];
-        sensor.m_uScriptObjects = new[] { script };
-        go.SetActive(true);
-        return sensor;
     }
 
     private static Collider Player()
@@ -131,7 +86,7 @@ public class LevelScriptZERTests
         });
         GameObject volume = Volume(script);
 
-        using (Voice voice = new Voice())
+        using (Printed voice = new Printed())
         {
             volume.SendMessage("OnTriggerEnter", Player());
             TestWorld.Frames(85);
@@ -139,7 +94,7 @@ public class LevelScriptZERTests
             Assert.False(barrier.activeSelf);
             Assert.Null(State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1));
             TestWorld.Frames(10);
-            Assert.Equal(new[] { "ZER01_001.S", "ZER01_001", "ZER01_001.W" }, voice.Lines);
+            Assert.Equal(new[] { "ZER01_001.S", "ZER01_001", "ZER01_001.W" }, voice.Speeches);
         }
         Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1));
         Assert.Equal((int)ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1, ObjectiveManager.m_FirstHelperObjective);
@@ -180,9 +135,9 @@ public class LevelScriptZERTests
         TestWorld.Frames(2);
         Assert.True(battle.activeSelf);
 
-        using (Voice voice = new Voice())
+        using (Printed voice = new Printed())
         {
-            Terminal(script).SendMessage("OnTriggerEnter", player);
+            TestWorld.Sensor("Terminal", TriggerSensor.Regime.On, s => s.m_uScriptObjects = new[] { script }).SendMessage("OnTriggerEnter", player);
             TestWorld.Frames(2);
             Assert.Equal(ObjectiveManager.ObjectiveState.Finished, State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj1));
             Assert.Equal(ObjectiveManager.ObjectiveState.InProgress, State(ObjectiveDefs.ObjectivesAll.ZER01_P_Obj2));
@@ -191,7 +146,7 @@ public class LevelScriptZERTests
             TestWorld.Frames(55);
             Assert.False(spawner.activeSelf);
             TestWorld.Frames(10);
-            Assert.Equal(new[] { "ZER01_002.S", "ZER01_002.W" }, voice.Lines);
+            Assert.Equal(new[] { "ZER01_002.S", "ZER01_002.W" }, voice.Speeches);
         }
         Assert.True(spawner.activeSelf);
         Assert.False(script.gameObject.activeSelf);
@@ -232,7 +187,7 @@ public class LevelScriptZERTests
         EmitterBase spawner = Spawner();
         spawner.m_Count = 3;
 
-        using (Voice voice = new Voice())
+        using (Printed voice = new Printed())
         {
             Volume(script).SendMessage("OnTriggerEnter", Player());
             TestWorld.Frames(29);
@@ -250,7 +205,7 @@ public class LevelScriptZERTests
             TestWorld.Frames(75);
             Assert.True(script.gameObject.activeSelf);
             TestWorld.Frames(10);
-            Assert.Equal(new[] { "ZER02_012", "ZER02_013" }, voice.Lines);
+            Assert.Equal(new[] { "ZER02_012", "ZER02_013" }, voice.Speeches);
         }
         Assert.False(script.gameObject.activeSelf);
     }

@@ -23,20 +23,9 @@ public class PoolingTests
         return AudioClip.Create(name, (int)(seconds * 1000), 1, 1000, false, false);
     }
 
-    /// <summary>Adds a component with its inspector values set before Awake, as a scene load does.</summary>
-    static T Spawn<T>(string name, Action<T> inspector = null) where T : Component
-    {
-        var go = new GameObject(name);
-        go.SetActive(false);
-        T c = go.AddComponent<T>();
-        if (inspector != null) inspector(c);
-        go.SetActive(true);
-        return c;
-    }
-
     static AudioSource Sound(string name, float seconds)
     {
-        return Spawn<AudioSource>(name, s => s.clip = Clip(name, seconds));
+        return TestWorld.Place<AudioSource>(name, s => s.clip = Clip(name, seconds));
     }
 
     static IEnumerator Then(IEnumerator wait, Action done)
@@ -51,9 +40,9 @@ public class PoolingTests
     public void SetTimeSpeedScalesWorldAudioAndKeepsPlayerObjectsAtPlayerSpeed()
     {
         TestWorld.Reset();
-        Spawn<TimeManager>("Time");
+        TestWorld.Place<TimeManager>("Time");
         AudioSource world = Sound("Door", 2f), player = Sound("Breath", 2f);
-        Animation anim = Spawn<Animation>("Hands");
+        Animation anim = TestWorld.Place<Animation>("Hands");
         anim.AddClip(new AnimationClip { name = "Reload", length = 1f }, "Reload");
         TimeManager.RegisterWorldObject(world);
         TimeManager.RegisterPlayerObject(player);
@@ -72,7 +61,7 @@ public class PoolingTests
     public void SpeedChangeRampsOverRealTime()
     {
         TestWorld.Reset();
-        Spawn<TimeManager>("Time");
+        TestWorld.Place<TimeManager>("Time");
 
         TimeManager.SetTimeSpeed(0.5f, 1f, 1f);
         TestWorld.Frames(5);
@@ -85,7 +74,7 @@ public class PoolingTests
     public void HoldersAreReleasedAtTheirDeadlineOnTheNextSpeedChange()
     {
         TestWorld.Reset();
-        Spawn<TimeManager>("Time");
+        TestWorld.Place<TimeManager>("Time");
         TimeManager.SetTimeSpeed(0.5f, 1f, 0f);
         AudioSource world = Sound("Door", 2f), player = Sound("Breath", 2f);
         // Both are held for 2.2 s: of game time for the world one, of player time for the other.
@@ -107,7 +96,7 @@ public class PoolingTests
     public void CompensatedWaitsCountRealAndPlayerSeconds()
     {
         TestWorld.Reset();
-        TimeManager time = Spawn<TimeManager>("Time");
+        TimeManager time = TestWorld.Place<TimeManager>("Time");
         TimeManager.SetTimeSpeed(0.5f, 0.25f, 0f);
         bool worldDone = false, playerDone = false;
         time.StartCoroutine(Then(TimeManager.WaitForSecondsWorldCompensated(1f), () => worldDone = true));
@@ -128,8 +117,8 @@ public class PoolingTests
     public void NonPositiveSpeedsAndClipLessSourcesAreRefused()
     {
         TestWorld.Reset();
-        Spawn<TimeManager>("Time");
-        AudioSource silent = Spawn<AudioSource>("Silent"), endless = Spawn<AudioSource>("Endless");
+        TestWorld.Place<TimeManager>("Time");
+        AudioSource silent = TestWorld.Place<AudioSource>("Silent"), endless = TestWorld.Place<AudioSource>("Endless");
 
         TimeManager.SetTimeSpeed(0f, 1f, 0f);
         TimeManager.SetTimeSpeed(1f, -1f, 0f);
@@ -146,7 +135,7 @@ public class PoolingTests
 
     static SPMaterialDynamic Barrel(AudioClip clip, GameObject particles)
     {
-        Spawn<SPTableItem>("MetalOnWood", item =>
+        TestWorld.Place<SPTableItem>("MetalOnWood", item =>
         {
             item.m_Material1 = SoundParticleTable.SoundID.Metal;
             item.m_Material2 = SoundParticleTable.SoundID.Wood;
@@ -165,7 +154,7 @@ public class PoolingTests
 
     static Collision HitFloor(float speed)
     {
-        Collider floor = Spawn<Collider>("Floor");
+        Collider floor = TestWorld.Place<Collider>("Floor");
         floor.gameObject.AddComponent<SPMaterialStatic>().m_MaterialID = SoundParticleTable.SoundID.Wood;
         return new Collision(floor, new Vector3(0f, -speed, 0f), new ContactPoint(new Vector3(1f, 0f, 0f), Vector3.up));
     }
@@ -175,7 +164,7 @@ public class PoolingTests
     {
         TestWorld.Reset();
         AudioClip clank = Clip("Clank", 1f);
-        GameObject sparks = Spawn<ParticleSystem>("Sparks").gameObject;
+        GameObject sparks = TestWorld.Place<ParticleSystem>("Sparks").gameObject;
         SPMaterialDynamic barrel = Barrel(clank, sparks);
 
         barrel.SendMessage("OnCollisionEnter", HitFloor(2f));
@@ -214,15 +203,15 @@ public class PoolingTests
         LightmapSettings.lightmaps = new[] { new LightmapData { lightmapFar = far[0], lightmapNear = near[0] } };
         LightmapSettings.lightProbes = new LightProbes { coefficients = new float[] { 0f, 0f } };
         Shader diffuse = Shader.Find("Diffuse"), lightMax2 = Shader.Find("LightMax/Diffuse2");
-        Spawn<LightMapManipulator>("LightMax", m => m.m_Shaders.Add(new LightMapManipulator.ShaderHolder
+        TestWorld.Place<LightMapManipulator>("LightMax", m => m.m_Shaders.Add(new LightMapManipulator.ShaderHolder
         {
             m_SourceShaders = new List<string> { "Diffuse" },
             m_LightMaxShaders = new Shader[] { null, lightMax2, null, null, null },
         }));
-        MeshRenderer wall = Spawn<MeshRenderer>("Wall", r => { r.sharedMaterial = new Material(diffuse); r.lightmapIndex = 0; });
-        Light day = Spawn<Light>("Day", l => { l.flare = new Flare(); l.intensity = 2f; });
-        Light night = Spawn<Light>("Night", l => l.flare = new Flare());
-        LightMapRegion region = Spawn<LightMapRegion>("Hall", r =>
+        MeshRenderer wall = TestWorld.Place<MeshRenderer>("Wall", r => { r.sharedMaterial = new Material(diffuse); r.lightmapIndex = 0; });
+        Light day = TestWorld.Place<Light>("Day", l => { l.flare = new Flare(); l.intensity = 2f; });
+        Light night = TestWorld.Place<Light>("Night", l => l.flare = new Flare());
+        LightMapRegion region = TestWorld.Place<LightMapRegion>("Hall", r =>
         {
             r.m_LightGroups.Add(new LightMapRegion.LightHolder { m_Lights = { day }, m_Renderers = { wall } });
             r.m_LightGroups.Add(new LightMapRegion.LightHolder { m_Lights = { night } });
@@ -260,7 +249,7 @@ public class PoolingTests
     public void TransitionStatesAreTheAnimationsOwnStatesOnTheirLayer()
     {
         TestWorld.Reset();
-        Animation zombie = Spawn<Animation>("Zombie");
+        Animation zombie = TestWorld.Place<Animation>("Zombie");
         AnimationClip fall = new AnimationClip { name = "Fall", length = 1f };
         zombie.AddClip(fall, "Fall");
         var clips = new HumanDefs.TransitionClipInfo(HumanDefs.HumanState.Prone, 0.1f, 0.3f, 0.5f, new HumanDefs.SubState(), fall);
@@ -301,26 +290,16 @@ public class PoolingTests
 
     static TriggerSensor Sensor(TriggerSensor.Regime regime, Action<TriggerSensor> links)
     {
-        return Spawn<TriggerSensor>("Sensor", s =>
+        return TestWorld.Sensor("Sensor", regime, s =>
         {
-            s.gameObject.AddComponent<Collider>();
-            s.m_Type = regime;
             s.m_TriggerCount = 10;
-            s.m_EmitterHolder = new TriggerSensor.EmitterHolder { m_Emitters = new EmitterBase[0] };
-            s.m_MusicChangers = s.m_Others = new OneShotMonoBehaviour[0];
-            s.m_Audio = new AudioSource[0];
-            s.m_Lights = new Light[0];
-            s.m_Animation = new Animation[0];
-            s.m_Particle = new ParticleEmitter[0];
-            s.m_ParticleSystem = new ParticleSystem[0];
-            s.m_uScriptObjects = new uScriptCode[0];
             links(s);
         });
     }
 
     static Collider Player()
     {
-        Collider player = Spawn<Collider>("Player");
+        Collider player = TestWorld.Place<Collider>("Player");
         player.gameObject.layer = 8;
         return player;
     }
@@ -329,18 +308,18 @@ public class PoolingTests
     {
         GameObject zombie = new GameObject("Zombie");
         zombie.transform.position = new Vector3(0f, -100f, 0f);
-        return Spawn<EmitterBase>("Spawner", e => { e.m_Prefab = zombie; e.m_Count = count; e.enabled = false; });
+        return TestWorld.Place<EmitterBase>("Spawner", e => { e.m_Prefab = zombie; e.m_Count = count; e.enabled = false; });
     }
 
     [Fact]
     public void OnOffSensorSwitchesLinksOnWhilePlayerIsInside()
     {
         TestWorld.Reset();
-        Spawn<TimeManager>("Time");
-        Light lamp = Spawn<Light>("Lamp");
+        TestWorld.Place<TimeManager>("Time");
+        Light lamp = TestWorld.Place<Light>("Lamp");
         AudioSource hum = Sound("Hum", 5f);
         EmitterBase spawner = Emitter(2);
-        uScriptCode graph = Spawn<uScriptCode>("Graph");
+        uScriptCode graph = TestWorld.Place<uScriptCode>("Graph");
         EventLog events = graph.gameObject.AddComponent<EventLog>();
         TriggerSensor sensor = Sensor(TriggerSensor.Regime.OnOff, s =>
         {
@@ -375,7 +354,7 @@ public class PoolingTests
     {
         TestWorld.Reset();
         EmitterBase spawner = Emitter(3);
-        Animation gate = Spawn<Animation>("Gate");
+        Animation gate = TestWorld.Place<Animation>("Gate");
         gate.AddClip(new AnimationClip { name = "Open", length = 1f }, "Open");
         TriggerSensor sensor = Sensor(TriggerSensor.Regime.OneShot, s =>
         {
@@ -402,7 +381,7 @@ public class PoolingTests
     public void DirectionSensorPlaysForwardOnEntryAndBackOnLeave()
     {
         TestWorld.Reset();
-        Animation door = Spawn<Animation>("Door");
+        Animation door = TestWorld.Place<Animation>("Door");
         door.AddClip(new AnimationClip { name = "Slide", length = 1f }, "Slide");
         TriggerSensor sensor = Sensor(TriggerSensor.Regime.Direction, s => s.m_Animation = new[] { door });
         Collider player = Player();
@@ -422,7 +401,7 @@ public class PoolingTests
     public void SpeedSensorScalesLightRangeByPlayerDistanceUntilHeLeaves()
     {
         TestWorld.Reset();
-        Light lamp = Spawn<Light>("Lamp");
+        Light lamp = TestWorld.Place<Light>("Lamp");
         TriggerSensor sensor = Sensor(TriggerSensor.Regime.Speed, s =>
         {
             s.transform.localScale = new Vector3(4f, 2f, 10f);
@@ -445,14 +424,14 @@ public class PoolingTests
     public void SensorOnAtStartIgnoresOtherLayersAndGoesWhenItsCountIsUsed()
     {
         TestWorld.Reset();
-        Light lamp = Spawn<Light>("Lamp");
+        Light lamp = TestWorld.Place<Light>("Lamp");
         TriggerSensor sensor = Sensor(TriggerSensor.Regime.OnOff, s =>
         {
             s.m_Lights = new[] { lamp };
             s.m_IsOnAtStart = true;
             s.m_TriggerCount = 1;
         });
-        Collider crate = Spawn<Collider>("Crate"), player = Player();
+        Collider crate = TestWorld.Place<Collider>("Crate"), player = Player();
         TestWorld.Frames(1);
         Assert.True(lamp.enabled);
 
