@@ -96,7 +96,17 @@ namespace UnityEngine
 		/// stops the other states of its layer.</summary>
 		public bool Play()
 		{
-			AnimationState state = clip != null ? m_States.Find(s => s.clip == clip) : (m_States.Count > 0 ? m_States[0] : null);
+			return Play(clip != null ? m_States.Find(s => s.clip == clip) : (m_States.Count > 0 ? m_States[0] : null));
+		}
+
+		/// <summary>Plays the named state and stops the other states of its layer; false when there is none.</summary>
+		public bool Play(string animation)
+		{
+			return Play(this[animation]);
+		}
+
+		bool Play(AnimationState state)
+		{
 			if (state == null)
 				return false;
 			foreach (AnimationState other in m_States)
@@ -104,6 +114,22 @@ namespace UnityEngine
 					other.m_Playing = false;
 			state.m_Playing = true;
 			return true;
+		}
+
+		public bool IsPlaying(string name)
+		{
+			AnimationState state = this[name];
+			return state != null && state.m_Playing;
+		}
+
+		/// <summary>Stops and rewinds every state.</summary>
+		public void Stop()
+		{
+			foreach (AnimationState state in m_States)
+			{
+				state.m_Playing = false;
+				state.time = 0f;
+			}
 		}
 
 		public IEnumerator GetEnumerator()
