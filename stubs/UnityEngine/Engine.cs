@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine, Unity 4.x): the player loop that the host runs. It calls Awake, OnEnable,
-// Start, FixedUpdate, Update, LateUpdate, OnDisable and OnDestroy on components as Unity does, runs coroutines and Invokes,
+// Start, FixedUpdate, Update, LateUpdate, OnDisable and OnDestroy on components as Unity does, runs coroutines,
 // destroys objects at the end of the frame and copies objects for Instantiate. Time.Step advances one frame.
 using System;
 using System.Collections;
@@ -23,8 +23,6 @@ namespace UnityEngine
 
     public sealed class WaitForFixedUpdate : YieldInstruction { }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-
     public sealed class Coroutine : YieldInstruction
     {
         internal MonoBehaviour m_Owner;
@@ -40,7 +38,6 @@ namespace UnityEngine
         static readonly List<GameObject> s_Objects = new List<GameObject>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
-        static readonly List<Tuple<MonoBehaviour, string, float>> s_Invokes = new List<Tuple<MonoBehaviour, string, float>>();
         static readonly Dictionary<string, MethodInfo[]> s_Methods = new Dictionary<string, MethodInfo[]>();
         static float s_FixedTime;
         static bool s_Cloning;
@@ -67,12 +64,6 @@ namespace UnityEngine
                 s_Methods[key] = found = list.ToArray();
             }
             return found;
-        }
-
-        internal static MethodInfo FindMethod(Type type, string name)
-        {
-            MethodInfo[] all = FindMethods(type, name);
-            return all.Length > 0 ? all[0] : null;
         }
 
         static object Invoke(Component target, MethodInfo m, object[] args)
@@ -196,13 +187,12 @@ namespace UnityEngine
             }
 
             CallAll("Update");
-            RunInvokes();
             RunCoroutines();
             CallAll("LateUpdate");
             RunDestroys();
         }
 
-        // ---- coroutines and Invoke ----
+        // ---- coroutines ----
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
         {
@@ -260,21 +250,6 @@ namespace UnityEngine
                 if (!co.m_Done && Ready(co)) Advance(co);
             }
             s_Coroutines.RemoveAll(co => co.m_Done);
-        }
-
-        internal static void Invoke(MonoBehaviour owner, string method, float time)
-        {
-            s_Invokes.Add(Tuple.Create(owner, method, Time.time + time));
-        }
-
-        static void RunInvokes()
-        {
-            foreach (var inv in s_Invokes.ToArray())
-            {
-                if (Time.time < inv.Item3) continue;
-                s_Invokes.Remove(inv);
-                if (inv.Item1 != null) Call(inv.Item1, inv.Item2);
-            }
         }
 
         // ---- destruction ----

@@ -36,27 +36,7 @@ namespace UnityEngine
             if (gameObject != null && !gameObject.m_Destroyed) Engine.ActiveChanged(gameObject, wasActive);
         }
 
-        public Transform root { get { return m_Parent == null ? this : m_Parent.root; } }
-
-        public int childCount { get { return m_Children.Count; } }
-
-        public Transform GetChild(int index) { return m_Children[index]; }
-
         public IEnumerator GetEnumerator() { return m_Children.ToArray().GetEnumerator(); }
-
-        public Transform Find(string name)
-        {
-            Transform current = this;
-            foreach (string part in name.Split('/'))
-            {
-                Transform next = null;
-                foreach (Transform child in current.m_Children)
-                    if (child.name == part) { next = child; break; }
-                if (next == null) return null;
-                current = next;
-            }
-            return current;
-        }
 
         internal string Path() { return m_Parent == null ? name : m_Parent.Path() + "/" + name; }
 
@@ -103,19 +83,6 @@ namespace UnityEngine
         }
 
         public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-        public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
-
-        public void Translate(Vector3 translation) { position += rotation * translation; }
-
-        public void Rotate(Vector3 eulerAngles) { localRotation = localRotation * Quaternion.Euler(eulerAngles); }
-
-        public void LookAt(Transform target) { LookAt(target.position); }
-
-        public void LookAt(Vector3 worldPosition)
-        {
-            Vector3 dir = worldPosition - position;
-            if (dir.sqrMagnitude > 0f) rotation = Quaternion.LookRotation(dir);
-        }
 
         public Matrix4x4 localToWorldMatrix
         {
