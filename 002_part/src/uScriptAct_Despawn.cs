@@ -33,7 +33,7 @@ public class uScriptAct_Despawn : uScriptLogic
 		{
 			// Each object is lifted 1000 units up for the half second before Destroy removes it.
 			go.transform.position += Vector3.up * 1000f;
-			Object.Destroy(go, 0.5f);
+			Destroy(go, 0.5f);
 		}
 
 		// Only objects in the list fetched above are despawned.

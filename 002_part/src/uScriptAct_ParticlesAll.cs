@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using UnityEngine;
 
 [NodeCopyright("Copyright 2011 by Detox Studios LLC")]

@@ -52,7 +52,7 @@ public class uScriptAct_SpawnPrefabGO : uScriptLogic
         try
         {
             // Instantiate the prefab.
-            GameObject go = Object.Instantiate(PrefabGO) as GameObject;
+            GameObject go = Instantiate(PrefabGO) as GameObject;
 
             // Set the parent or world position.
             // Set the local offset.

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.ComponentModel;
 
 [NodePath("!Project-Z/Actions/PlayerStatus")]
 [FriendlyName("BulletTime", "Activate/Deactivate BulletTime")]

@@ -73,6 +73,7 @@ namespace UnityEngine
 	public partial class Renderer : Component
 	{
 		Material[] m_Materials = new Material[0];
+		bool m_OwnMaterials;
 
 		public bool enabled = true;
 		public int lightmapIndex = -1;
@@ -92,6 +93,23 @@ namespace UnityEngine
 				if (m_Materials.Length == 0)
 					m_Materials = new Material[1];
 				m_Materials[0] = value;
+			}
+		}
+
+		/// <summary>This renderer's own copies of its material slots, made on first use, as in Unity.</summary>
+		public Material[] materials
+		{
+			get
+			{
+				if (!m_OwnMaterials)
+				{
+					Material[] slots = sharedMaterials;
+					for (int i = 0; i < slots.Length; i++)
+						if (slots[i] != null) slots[i] = new Material(slots[i]);
+					sharedMaterials = slots;
+					m_OwnMaterials = true;
+				}
+				return sharedMaterials;
 			}
 		}
 	}

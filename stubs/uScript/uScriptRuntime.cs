@@ -2,9 +2,9 @@
 // nodes and graph components, the master component, the runtime's logger and its custom event payload.
 using UnityEngine;
 
-/// <summary>Base of every graph and action node: a plain serializable class, created with new.</summary>
+/// <summary>Base of every graph and action node: an engine object, created with new.</summary>
 [System.Serializable]
-public class uScriptLogic
+public class uScriptLogic : Object
 {
     public virtual void SetParent(GameObject parent)
     {
