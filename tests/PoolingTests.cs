@@ -175,6 +175,7 @@ public class PoolingTests
         Assert.Equal(1f, sound.audio.volume, 3);
         var emitted = new ParticleSystem.Particle[10];
         Assert.Equal(1, GameObject.Find("MetalOnWood").GetComponentInChildren<ParticleSystem>().GetParticles(emitted));
+        Assert.True(Vector3.Distance(new Vector3(1f, 0f, 0f), emitted[0].position) <= 0.1f);   // at the contact
         TestWorld.Frames(11);   // destroyed at 1.05 x the clip length
         Assert.Null(GameObject.Find("_TempSound"));
     }
@@ -398,14 +399,16 @@ public class PoolingTests
     }
 
     [Fact]
-    public void SpeedSensorScalesLightRangeByPlayerDistanceUntilHeLeaves()
+    public void SpeedSensorScalesLightRangeAndEmitterVelocityByPlayerDistanceUntilHeLeaves()
     {
         TestWorld.Reset();
         Light lamp = TestWorld.Place<Light>("Lamp");
+        ParticleEmitter smoke = TestWorld.Place<ParticleEmitter>("Smoke", e => e.worldVelocity = new Vector3(0f, 2f, 0f));
         TriggerSensor sensor = Sensor(TriggerSensor.Regime.Speed, s =>
         {
             s.transform.localScale = new Vector3(4f, 2f, 10f);
             s.m_Lights = new[] { lamp };
+            s.m_Particle = new[] { smoke };
         });
         Collider player = Player();
         player.transform.position = new Vector3(2.5f, 0f, 0f);
@@ -414,6 +417,10 @@ public class PoolingTests
         TestWorld.Frames(1);
         Assert.True(lamp.enabled);
         Assert.Equal(9f, lamp.range, 3);
+        Assert.Equal(1.8f, smoke.worldVelocity.y, 3);
+        player.transform.position = new Vector3(4f, 0f, 0f);   // speed 0.432
+        TestWorld.Frames(1);
+        Assert.Equal(0.864f, smoke.worldVelocity.y, 3);
 
         sensor.SendMessage("OnTriggerExit", player);
         TestWorld.Frames(1);

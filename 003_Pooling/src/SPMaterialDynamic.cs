@@ -278,6 +278,12 @@ public class SPMaterialDynamic : SPMaterialStatic
 		if (inSystem != null)
 		{
 			inSystem.Emit( 1 );
+			// Placed like EmitEmitter's particle: the last one read back is the one just emitted.
+			int Count = inSystem.GetParticles(G_PARTICLES);
+			G_PARTICLES[Count - 1].position = inContact.point + inRandom * 0.1f;
+			G_PARTICLES[Count - 1].velocity = inVelocity;
+			G_PARTICLES[Count - 1].size *= inVolume;
+			inSystem.SetParticles(G_PARTICLES, Count);
 		}
 	}
 	

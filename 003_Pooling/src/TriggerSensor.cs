@@ -256,6 +256,24 @@ public class TriggerSensor : MonoBehaviour
 			}
 		}
 
+		public class ParticleInfo : TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter>
+		{
+			public Vector3 m_OrigWorldVelocity;
+
+			public Vector3 m_OrigLocalVelocity;
+
+			public Vector3 m_OrigRndVelocity;
+
+			public override void SetData(TriggerManager.SynchroObject<ParticleEmitter> inSO)
+			{
+				base.SetData(inSO);
+				// Captured once at registration, like LightInfo's range, so speed 0 does not lose them.
+				this.m_OrigWorldVelocity = inSO.GetComponentTyped().worldVelocity;
+				this.m_OrigLocalVelocity = inSO.GetComponentTyped().localVelocity;
+				this.m_OrigRndVelocity = inSO.GetComponentTyped().rndVelocity;
+			}
+		}
+
 		public TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<Animation>, Animation> m_Animation;
 
 		public TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<AudioSource>, AudioSource> m_Audio;
@@ -264,7 +282,7 @@ public class TriggerSensor : MonoBehaviour
 
 		public TriggerSensor.Container<TriggerSensor.ContainerOfContainers.LightInfo, Light> m_Lights;
 
-		public TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter>, ParticleEmitter> m_Particle;
+		public TriggerSensor.Container<TriggerSensor.ContainerOfContainers.ParticleInfo, ParticleEmitter> m_Particle;
 
 		public TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleSystem>, ParticleSystem> m_ParticleSystem;
 
@@ -516,7 +534,7 @@ public class TriggerSensor : MonoBehaviour
 		this.m_BigOne.m_Audio = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<AudioSource>, AudioSource>(this.m_Audio, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<AudioSource>, AudioSource>.FunctionCallOnOff(this.ActivateSoundOnOff), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<AudioSource>, AudioSource>.FunctionCallOneShot(this.ActivateSoundOneShot), null, this);
 		this.m_BigOne.m_Emitters = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase>, EmitterBase>(this.m_EmitterHolder.m_Emitters, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase>, EmitterBase>.FunctionCallOnOff(this.ActivateEmitterOnOff), new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase>, EmitterBase>.FunctionCallOn(this.ActivateEmitter), new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase>, EmitterBase>.FunctionCallOff(this.DeactivateEmitter), null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase>, EmitterBase>.FunctionCallOneShot(this.ActivateEmitterOneShot), null, this);
 		this.m_BigOne.m_Lights = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.LightInfo, Light>(this.m_Lights, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.LightInfo, Light>.FunctionCallOnOff(this.ActivateLightOnOff), null, null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.LightInfo, Light>.FunctionCallSpeed(this.ActivateLightSpeed), this);
-		this.m_BigOne.m_Particle = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter>, ParticleEmitter>(this.m_Particle, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter>, ParticleEmitter>.FunctionCallOnOff(this.ActivateParticleOnOff), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter>, ParticleEmitter>.FunctionCallOneShot(this.ActivateParticleOneShot), new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter>, ParticleEmitter>.FunctionCallSpeed(this.ActivateParticleSpeed), this);
+		this.m_BigOne.m_Particle = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.ParticleInfo, ParticleEmitter>(this.m_Particle, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.ParticleInfo, ParticleEmitter>.FunctionCallOnOff(this.ActivateParticleOnOff), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.ParticleInfo, ParticleEmitter>.FunctionCallOneShot(this.ActivateParticleOneShot), new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.ParticleInfo, ParticleEmitter>.FunctionCallSpeed(this.ActivateParticleSpeed), this);
 		this.m_BigOne.m_ParticleSystem = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleSystem>, ParticleSystem>(this.m_ParticleSystem, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleSystem>, ParticleSystem>.FunctionCallOnOff(this.ActivateParticleSystemOnOff), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<ParticleSystem>, ParticleSystem>.FunctionCallOneShot(this.ActivateParticleSystemOneShot), null, this);
 		this.m_BigOne.m_Music = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>(this.m_MusicChangers, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOnOff(this.ActivateBehaviorOnOff<OneShotMonoBehaviour>), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOneShot(this.ActivateBehaviorOneShot<OneShotMonoBehaviour>), null, this);
 		this.m_BigOne.m_Others = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>(this.m_Others, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOnOff(this.ActivateBehaviorOnOff<OneShotMonoBehaviour>), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOneShot(this.ActivateBehaviorOneShot<OneShotMonoBehaviour>), null, this);
@@ -881,11 +899,11 @@ public class TriggerSensor : MonoBehaviour
 		inObject.m_SynchroObject.GetComponentTyped().Emit(1);
 	}
 
-	private void ActivateParticleSpeed(TriggerSensor.ContainerOfContainers.BaseInfo<ParticleEmitter> inObject, float inSpeed)
+	private void ActivateParticleSpeed(TriggerSensor.ContainerOfContainers.ParticleInfo inObject, float inSpeed)
 	{
-		inObject.m_SynchroObject.GetComponentTyped().worldVelocity *= inSpeed;
-		inObject.m_SynchroObject.GetComponentTyped().localVelocity *= inSpeed;
-		inObject.m_SynchroObject.GetComponentTyped().rndVelocity *= inSpeed;
+		inObject.m_SynchroObject.GetComponentTyped().worldVelocity = inObject.m_OrigWorldVelocity * inSpeed;
+		inObject.m_SynchroObject.GetComponentTyped().localVelocity = inObject.m_OrigLocalVelocity * inSpeed;
+		inObject.m_SynchroObject.GetComponentTyped().rndVelocity = inObject.m_OrigRndVelocity * inSpeed;
 	}
 
 	private void ActivateParticleSystemOnOff(TriggerSensor.ContainerOfContainers.BaseInfo<ParticleSystem> inObject, bool inActivate)
