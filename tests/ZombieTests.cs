@@ -111,6 +111,32 @@ public class ZombieTests
     }
 
     [Fact]
+    public void AfterSlowFramesTheZombieKeepsItsSpeed()
+    {
+        TestWorld.Reset();
+        ZombieMeleeAgent zombie = Zombie(new Vector3(0f, 0f, 100f));
+
+        TestWorld.Frames(8, 0.5f);
+        float before = zombie.transform.position.z;
+        TestWorld.Frames(50, 0.02f);
+
+        Assert.InRange(zombie.transform.position.z - before, 0.5f * zombie.speed, 1.2f * zombie.speed);
+    }
+
+    [Fact]
+    public void APlayerInReachLosesHPWithEachAttackThatLands()
+    {
+        TestWorld.Reset();
+        ZombieMeleeAgent zombie = Zombie(new Vector3(0f, 0f, 1f));
+        vp_FPSPlayer player = zombie.target.gameObject.AddComponent<vp_FPSPlayer>();
+
+        int attacks = Played(zombie, 20).FindAll(name => name == "Attack").Count;
+
+        Assert.True(attacks >= 2);
+        Assert.Equal(player.MaxHP - attacks * zombie.attackDamage, player.GetHP());
+    }
+
+    [Fact]
     public void UnknownTreeTypeGivesNoTree()
     {
         TestWorld.Reset();

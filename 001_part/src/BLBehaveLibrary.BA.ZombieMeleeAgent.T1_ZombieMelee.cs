@@ -160,7 +160,7 @@ public partial class BTBehaveLibraryC0T0 : Behave.Runtime.Tree { // Tree: Zombie
     private ResetForwardShort DRFSCanIdle;
     private ResetForwardProperty DRFPCanIdle;
     /// <summary>
-    /// Per-node run state kept between ticks. The int fields start at 0.
+    /// Per-node run state kept between ticks. The int fields start at -1; idx4, idx13, idx20 and idx24 at 0.
     /// </summary>
     private bool rst0 = false;
     private bool rst1 = false;
@@ -182,14 +182,14 @@ public partial class BTBehaveLibraryC0T0 : Behave.Runtime.Tree { // Tree: Zombie
     private bool rst13 = false;
     private bool rst14 = false;
     private bool rst15 = false;
-    private int idx16 = 0;
+    private int idx16 = -1;
     private bool rst16 = false;
     private bool rst17 = false;
     private bool rst18 = false;
     private bool rst19 = false;
     private int idx20 = 0;
     private bool rst20 = false;
-    private int idx21 = 0;
+    private int idx21 = -1;
     private bool rst21 = false;
     private bool rst22 = false;
     private bool rst23 = false;

@@ -1,6 +1,5 @@
 using Behave.Runtime;
 using UnityEngine;
-using Tree = Behave.Runtime.Tree;
 public class BLBehaveLibrary
 {
     public enum ActionType {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Behave.Runtime;
-using Tree = Behave.Runtime.Tree;
 
 public partial class BTBehaveLibraryC0T0 : Tree 
 {

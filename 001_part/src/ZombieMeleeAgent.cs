@@ -14,6 +14,7 @@ public class ZombieMeleeAgent : BABehaveLibrary_ZombieMeleeAgent {
 	public float turnSpeed = 180f;
 	public float attackRange = 1.5f;
 	public float attackAngle = 20f;
+	public float attackDamage = 10f;
 	public bool canCharge = false;
 	public bool canJump = false;
 	public bool lying = false;
@@ -30,7 +31,7 @@ public class ZombieMeleeAgent : BABehaveLibrary_ZombieMeleeAgent {
 	void Update () {
 		nextTick -= Time.deltaTime;
 		if (nextTick > 0f) return;
-		nextTick += 1f / tree.Frequency;
+		nextTick = Mathf.Max(0f, nextTick + 1f / tree.Frequency);
 		tree.Tick();
 	}
 
@@ -58,6 +59,8 @@ public class ZombieMeleeAgent : BABehaveLibrary_ZombieMeleeAgent {
 		if (init && anim != null) anim.Play(action.ToString());
 		if (anim != null && anim.IsPlaying(action.ToString())) return BehaveResult.Running;
 		if (action == BLBehaveLibrary.ActionType.StandUP) lying = false;
+		vp_FPSPlayer player = action == BLBehaveLibrary.ActionType.Attack && target != null ? target.GetComponent<vp_FPSPlayer>() : null;
+		if (player != null) player.SetHP(player.GetHP() - attackDamage);
 		return BehaveResult.Success;
 	}
 
