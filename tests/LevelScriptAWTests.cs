@@ -65,6 +65,7 @@ public class LevelScriptAWTests
     {
         TestWorld.Reset();
         new GameObject("Time", typeof(TimeManager));
+        new GameObject("Player", typeof(BulletTime));
         Script_AW00_07_Component script = TestWorld.Place<Script_AW00_07_Component>("AW00_07", s => { });
         EmitterBase spawner = Spawner(2);
         using (Printed printed = new Printed())
@@ -77,6 +78,7 @@ public class LevelScriptAWTests
             Assert.DoesNotContain("AWA00_013", printed.Speeches);
             TestWorld.Frames(40);
             Assert.Contains("AWA00_013", printed.Speeches);
+            Assert.Equal(1f, Time.timeScale, 3);
         }
         Assert.True(script.gameObject.activeSelf);
         Win(spawner);

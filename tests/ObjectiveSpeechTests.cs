@@ -114,6 +114,16 @@ public class ObjectiveSpeechTests
 		TestWorld.Frames(30);
 		Assert.False(camera.GetComponent<Animation>().isPlaying);
 		Assert.Equal(1, finished);
+
+		// The stopped node hears no other node's clip; started again while it plays, it finishes once.
+		new uScriptAct_Cutscene().Activate(clip);
+		TestWorld.Frames(25);
+		Assert.Equal(1, finished);
+		node.Activate(clip);
+		TestWorld.Frames(5);
+		node.Activate(clip);
+		TestWorld.Frames(25);
+		Assert.Equal(2, finished);
 	}
 
 	[Fact]
@@ -125,6 +135,14 @@ public class ObjectiveSpeechTests
 		uScriptAct_PlayAnimationWithtCameraBehavior node = new uScriptAct_PlayAnimationWithtCameraBehavior();
 		int finished = 0;
 		node.Finished += (o, e) => finished++;
+		// A 3 s cut-scene on the cut-scene camera (the last awoken) plays meanwhile.
+		AnimationClip scene = new AnimationClip();
+		CutsceneCamera(scene);
+		scene.length = 3f;
+		uScriptAct_Cutscene cutscene = new uScriptAct_Cutscene();
+		int sceneFinished = 0;
+		cutscene.FinishedPlaying += (o, e) => sceneFinished++;
+		cutscene.Activate(scene);
 
 		node.In(camera, clip);
 		for (int i = 0; i < 25; i++)
@@ -136,5 +154,6 @@ public class ObjectiveSpeechTests
 		}
 		Assert.False(camera.enabled);
 		Assert.Equal(1, finished);
+		Assert.Equal(0, sceneFinished);
 	}
 }

@@ -49,10 +49,14 @@ public class PlayerNodeTests
 		Run(2.0f);
 		Assert.Equal(1.0f, Time.timeScale, 3);
 
-		// Without a duration it lasts until Deactivate.
+		// -1 lasts BulletTime's default length; Deactivate ends it sooner.
 		new uScriptAct_BulletTime().Activate(-1.0f);
-		Run(5.0f);
+		Run(1.0f);
 		Assert.Equal(0.25f, Time.timeScale, 3);
+		Run(4.0f);
+		Assert.Equal(1.0f, Time.timeScale, 3);
+		new uScriptAct_BulletTime().Activate(-1.0f);
+		Run(1.0f);
 		new uScriptAct_BulletTime().Deactivate(-1.0f);
 		Run(1.0f);
 		Assert.Equal(1.0f, Time.timeScale, 3);

@@ -152,6 +152,21 @@ public class StartupScreenTests
         Assert.Equal("There has been an error, check your internet connection and try again.|TrueTrueFalseFalse", Shown(screen));
     }
 
+    [Fact]
+    public void AWriteThatFailsShowsTheErrorAndTheButtons()
+    {
+        CustomOBBDownloader screen = OpenScreen(false);
+        Directory.CreateDirectory(ObbFolder);
+        File.CreateSymbolicLink(ObbFile + ".tmp", "/dev/full"); // a full disk: each write fails
+        using (HttpListener listener = Serve(new byte[100000]))
+        {
+            screen.SendMessage("OnStartButton", screen.m_StartButton.gameObject);
+            StepUntil(() => screen.m_StatusLabel.text != "Downloading...");
+            TestWorld.Frames(3, 0.02f);
+        }
+        Assert.Equal("There has been an error, check your internet connection and try again.|TrueTrueFalseFalse", Shown(screen));
+    }
+
     class QuitWatcher : MonoBehaviour
     {
         public bool m_Quit;

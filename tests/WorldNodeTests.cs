@@ -162,6 +162,13 @@ public class WorldNodeTests
 
         Assert.Equal(2f, door.transform.position.y, 3);
         Assert.Equal(1, finished);
+
+        // Toggled off and on at its end, it plays again from its start.
+        node.Toggle(new Component[] { tweens }, "", false);
+        node.Toggle(new Component[] { tweens }, "", false);
+        TestWorld.Frames(5);
+        Assert.Equal(1f, door.transform.position.y, 1);
+        Assert.Equal(1, finished);
     }
 
     [Fact]

@@ -11,6 +11,8 @@ public class BulletTime : MonoBehaviour
 	const float PLAYER_TIME = 0.5f;
 	/// <summary>Real seconds of the change of speed at start and end.</summary>
 	const float TRANSIT = 0.5f;
+	/// <summary>Real seconds of a bullet time started with a negative duration.</summary>
+	const float DURATION = 3.0f;
 
 	/// <summary>Whether the player may call bullet time himself.</summary>
 	static public bool IsEnabled = true;
@@ -24,14 +26,16 @@ public class BulletTime : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Starts bullet time for inDuration real seconds, or until ForceStop when not positive; a
-	/// speed of -1 takes the default.
+	/// Starts bullet time for inDuration real seconds, or until ForceStop when 0; a negative
+	/// duration or speed takes the default.
 	/// </summary>
 	static public void ForceStart(float inDuration, float inWorldTime, float inPlayerTime)
 	{
 		TimeManager.SetTimeSpeed(inWorldTime < 0 ? WORLD_TIME : inWorldTime, inPlayerTime < 0 ? PLAYER_TIME : inPlayerTime, TRANSIT);
 
 		++m_CoroutineID;
+		if (inDuration < 0)
+			inDuration = DURATION;
 		if (inDuration > 0)
 			m_Instance.StartCoroutine(StopAfter(inDuration, m_CoroutineID));
 	}

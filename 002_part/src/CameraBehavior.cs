@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// A camera's scripted move: enabling it plays m_AnimationClip on the camera's Animation, and it
 /// disables itself when the clip ends. The last one awoken is the cut-scene camera that the
-/// static ForceStart/ForceStop drive.
+/// static ForceStart/ForceStop drive; only its end raises OnAnimationFinished.
 /// </summary>
 public class CameraBehavior : MonoBehaviour
 {
@@ -34,7 +34,7 @@ public class CameraBehavior : MonoBehaviour
 		if (GetComponent<Animation>().isPlaying)
 			return;
 		enabled = false;
-		if (OnAnimationFinished != null)
+		if (this == m_CutsceneCamera && OnAnimationFinished != null)
 			OnAnimationFinished();
 	}
 

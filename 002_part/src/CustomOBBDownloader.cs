@@ -188,7 +188,7 @@ public class CustomOBBDownloader : MonoBehaviour
         Screen.sleepTimeout = SleepTimeout.SystemSetting;
         client.Close();
 
-        if (this.m_CoroutineID != inCoroutineID) {
+        if (this.m_CoroutineID != inCoroutineID || !File.Exists(futureFile)) {
             yield break;
         }
 

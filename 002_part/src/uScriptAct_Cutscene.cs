@@ -26,7 +26,8 @@ public class uScriptAct_Cutscene : uScriptLogic
 	[FriendlyName("Activate")]
 	public void Activate(AnimationClip AnimationClip)
 	{
-		// Subscribes before ForceStart, so a finish raised during the start is still caught.
+		// Subscribes once, before ForceStart, so a finish raised during the start is still caught.
+		CameraBehavior.OnAnimationFinished -= OnFinished;
 		CameraBehavior.OnAnimationFinished += OnFinished;
 		CameraBehavior.ForceStart(AnimationClip);
 	}
@@ -34,6 +35,7 @@ public class uScriptAct_Cutscene : uScriptLogic
 	[FriendlyName("Deactivate")]
 	public void Deactivate(AnimationClip AnimationClip)
 	{
+		CameraBehavior.OnAnimationFinished -= OnFinished;
 		CameraBehavior.ForceStop();
 	}
 

@@ -188,6 +188,7 @@ public class uScriptAct_ToggleHOTween : uScriptLogic
 				// A paused tweener is treated as off and turned on; any other tweener is paused.
 				if (current.isPaused)
 				{
+					current.autoKillOnComplete = false;
 					if (Reset)
 					{
 						current.Restart();					
