@@ -162,5 +162,19 @@ public class LevelScriptLiftTests
         Assert.Equal(0f, gate.transform.position.y, 3);
         Assert.False(portal.InOpened());
         Assert.True(field.enabled);
+
+        // Closed by hand before the timer runs out: the expiring timer leaves the gate shut.
+        toggle.CloseAfter = 4f;
+        SendCustomEvent(toggle.gameObject, "MESSAGE_ON");
+        TestWorld.Frames(12);
+        SendCustomEvent(toggle.gameObject, "MESSAGE_OFF");
+        TestWorld.Frames(12);
+        float highest = 0f;
+        for (int i = 0; i < 30; i++)
+        {
+            TestWorld.Frames(1);
+            highest = Mathf.Max(highest, gate.transform.position.y);
+        }
+        Assert.Equal(0f, highest, 3);
     }
 }

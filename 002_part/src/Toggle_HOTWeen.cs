@@ -1383,7 +1383,7 @@ public class Toggle_HOTWeen : uScriptLogic
     
     /// <summary>
     /// Entering the trigger sets CancelAutomaticClose, which makes an expiring timer do nothing.
-    /// The close itself goes straight to Relay_In_6, bypassing the running-tween gate in
+    /// The close itself goes through the running-tween gate in
     /// Relay_In_7.
     /// </summary>
     void Relay_In_38()
@@ -1412,7 +1412,7 @@ public class Toggle_HOTWeen : uScriptLogic
         local_RequestedState_System_Boolean = (bool)logic_uScriptAct_SetBool_Target_40;
         if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_40.Out == true )
         {
-            Relay_In_6();
+            Relay_In_7();
         }
     }
     
