@@ -225,6 +225,8 @@ public class PlayerNodeTests
 
 		node.Inside(player, target, true);
 		Time.Step(0.05f);
+		node.Inside(player, target, true);
+		Run(0.3f);
 		Assert.Equal(UseButtonUpdater.UseButtonState.Enabled, UseButtonUpdater.Visible);
 		use.SetState(TouchPhase.Ended);
 		use.SetState(TouchPhase.Began);

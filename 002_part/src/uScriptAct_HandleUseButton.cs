@@ -128,6 +128,8 @@ public class uScriptAct_HandleUseButton : uScriptLogic
 		// On exit the button is hidden and pressing is blocked before the handler is removed.
 		UseButtonUpdater.Visible = UseButtonUpdater.UseButtonState.Disabled;
 		m_IsInValidRangeAndAngle = false;
+		// A newer coroutine, if any, refreshes the button on its next pass.
+		m_TargetEnabledChanged = true;
 		ControllerManager.GetButton(ControllerManager.ButtonType.Use).OnButtonStateChanged -= OnButtonPressed;
 	}
 
