@@ -48,9 +48,11 @@ public class uScriptAct_SendCustomEventGameObjectToTarget : uScriptLogic
 
         // Send the event to the first behavior on the target
         uScriptCustomEvent.CustomEventData eventData = new uScriptCustomEvent.CustomEventData(inEventName, inEventValue, owner);
-        // Unlike the array variant, this does not check for a missing target or a missing
-        // behaviour; a target with no MonoBehaviour throws here.
-        inTarget.GetComponent<MonoBehaviour>().SendMessage("CustomEvent", eventData, SendMessageOptions.RequireReceiver);
+        // A missing target is skipped; the message goes to the target GameObject itself.
+        if (inTarget != null)
+        {
+            inTarget.SendMessage("CustomEvent", eventData, SendMessageOptions.RequireReceiver);
+        }
     }
 
 
