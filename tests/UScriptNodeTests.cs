@@ -112,7 +112,7 @@ public class UScriptNodeTests
 
         uScriptAct_SendCustomEventToTarget send = new uScriptAct_SendCustomEventToTarget();
         send.SetParent(owner);
-        send.SendCustomEvent("OPEN_DOOR", new GameObject[] { lift }, null, false);
+        send.SendCustomEvent("OPEN_DOOR", new GameObject[] { null, lift }, null, false);
         send.SendCustomEvent("CLOSE_DOOR", new GameObject[] { lift }, rider, false);
 
         Assert.Equal(new[] { "OPEN_DOOR from Button", "CLOSE_DOOR from Player" }, heard);

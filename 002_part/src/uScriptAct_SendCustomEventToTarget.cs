@@ -49,9 +49,10 @@ public class uScriptAct_SendCustomEventToTarget : uScriptLogic
         // This variant sends only the event name; its value is always null.
         var eventData = new uScriptCustomEvent.CustomEventData(inEventName, null, owner);
 
-        // Null targets are not skipped here, so a null entry throws instead of being logged.
+        // Null targets are skipped so the remaining targets still receive the event.
         foreach (GameObject target in inTarget)
         {
+            if (target == null) continue;
             MonoBehaviour receiverComponent = target.GetComponent<MonoBehaviour>();
             // Adds a temporary receiver that is destroyed at the end of the frame, so the send
             // below still has a component to call from.
