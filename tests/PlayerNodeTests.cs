@@ -279,14 +279,14 @@ public class PlayerNodeTests
 	{
 		TestWorld.Reset();
 		MakePlayer().transform.position = new Vector3(10, 0, 0);
-		GameObject[] targets = { new GameObject("A"), new GameObject("B"), new GameObject("C") };
-		targets[1].transform.position = new Vector3(8, 0, 0);
-		targets[2].transform.position = new Vector3(13, 0, 0);
+		GameObject[] targets = { new GameObject("A"), null, new GameObject("B"), new GameObject("C") };
+		targets[2].transform.position = new Vector3(8, 0, 0);
+		targets[3].transform.position = new Vector3(13, 0, 0);
 
 		new uScriptAct_ToggleGameObjectNearestPlayer().TurnOn(targets);
-		Assert.Equal(new[] { false, true, false }, System.Array.ConvertAll(targets, t => t.activeSelf));
+		Assert.Equal(new[] { false, true, false }, new[] { targets[0].activeSelf, targets[2].activeSelf, targets[3].activeSelf });
 		new uScriptAct_ToggleGameObjectNearestPlayer().DeactivateAll(targets);
-		Assert.False(targets[1].activeSelf);
+		Assert.False(targets[2].activeSelf);
 	}
 
 	[Fact]

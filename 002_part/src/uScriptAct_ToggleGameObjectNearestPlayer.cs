@@ -43,8 +43,8 @@ public class uScriptAct_ToggleGameObjectNearestPlayer : uScriptLogic
             for(int i = 0;i<Target.Length;++i)
             {
                 // Exactly one target stays active; all others are deactivated, null entries
-                // included.
-                Target[i].SetActive(i == nearestGO);
+                // are skipped.
+                if (Target[i] != null) Target[i].SetActive(i == nearestGO);
             }
         }
 
@@ -62,7 +62,7 @@ public class uScriptAct_ToggleGameObjectNearestPlayer : uScriptLogic
         {
             for (int i = 0; i < Target.Length; ++i)
             {
-                Target[i].SetActive(false);
+                if (Target[i] != null) Target[i].SetActive(false);
             }
         }
 
@@ -88,6 +88,7 @@ public class uScriptAct_ToggleGameObjectNearestPlayer : uScriptLogic
         for (int i = 0; i < Target.Length; ++i)
         {
             GameObject target = Target[i];
+            if (target == null) continue;
             // Squared distance keeps the same ordering as true distance without a square root.
             // Ties keep the earlier index.
             float go_dist = (playerPosition - target.transform.position).sqrMagnitude;
