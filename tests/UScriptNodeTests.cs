@@ -96,6 +96,15 @@ public class UScriptNodeTests
         send.SendMessageOnEvent(new GameObject[] { door }, false);
         send.SendMessageOnEvent(new GameObject[] { door }, false);
         Assert.Equal(2, heard.Count);
+
+        // An event that no case names leaves a limited budget whole.
+        GameObject gate = new GameObject("Gate");
+        uScript_BehaviorCustom once = gate.AddComponent<uScript_BehaviorCustom>();
+        once.TimesToTrigger = 1;
+        List<string> gateHeard = Listen(once);
+        new uScriptAct_SendCustomEventToTarget().SendCustomEvent("OPEN_DOOR", new GameObject[] { gate }, owner, false);
+        send.SendMessageOnEvent(new GameObject[] { gate }, false);
+        Assert.Equal(new[] { "ON from Script" }, gateHeard);
     }
 
     [Fact]

@@ -41,8 +41,8 @@ public class uScript_BehaviorCustom : uScriptEvent
 			return;
 		}
 
-		// Every message that gets past the gate uses up one firing, even one whose name matches no
-		// case below. In always-trigger mode the count just goes negative and never reaches 0
+		// Every message that gets past the gate uses up one firing; one whose name matches no
+		// case below gives it back. In always-trigger mode the count just goes negative and never reaches 0
 		// again, so the gate stays open.
 		m_TimesToTrigger--;
 		// Event names must match these literals exactly. Any other name is dropped without raising
@@ -97,6 +97,9 @@ public class uScript_BehaviorCustom : uScriptEvent
 			{
 				OnDisable(this, new BehaviorEventArgs(cEventData.Sender));
 			}
+		break;
+		default:
+			m_TimesToTrigger++;
 		break;
 		}
 	}
