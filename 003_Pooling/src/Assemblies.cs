@@ -9,7 +9,12 @@ public static class Assemblies
     /// </summary>
     public static void CollectAllAssemblies(Assembly inAssembly, List<Assembly> inList)
     {
-        if (inAssembly == null)
+        CollectAllAssemblies(inAssembly, inList, new HashSet<Assembly>());
+    }
+
+    private static void CollectAllAssemblies(Assembly inAssembly, List<Assembly> inList, HashSet<Assembly> visited)
+    {
+        if (inAssembly == null || !visited.Add(inAssembly))
         {
             return;
         }
@@ -19,7 +24,7 @@ public static class Assemblies
         {
             if (ass.GetPublicKeyToken().Length == 0)
             {
-                CollectAllAssemblies(Assembly.Load(ass), inList);
+                CollectAllAssemblies(Assembly.Load(ass), inList, visited);
             }
         }
 
