@@ -67,6 +67,7 @@ static public class TriggerManager
 
 				SynchroObject<C> so = new SynchroObject<C>();
 				so.SetData(inObject);
+				so.AddRef();
 				tc.m_Objects.Add(so);
 				return so;
 			}
@@ -78,6 +79,7 @@ static public class TriggerManager
 		
 		SynchroObject<C> newSObj = new SynchroObject<C>();
 		newSObj.SetData(inObject);
+		newSObj.AddRef();
 		
 		newTrigger.m_Objects.Add(newSObj);
 		
@@ -111,7 +113,8 @@ static public class TriggerManager
 					tc.m_Objects.Remove(soUn);
 				}
 
-				m_TriggerContainer.RemoveAt(i);
+				if(tc.m_Objects.Count == 0)
+					m_TriggerContainer.RemoveAt(i);
 				return true;
 			}
 			++i;
