@@ -96,6 +96,15 @@ public class UScriptNodeTests
         send.SendMessageOnEvent(new GameObject[] { door }, false);
         send.SendMessageOnEvent(new GameObject[] { door }, false);
         Assert.Equal(2, heard.Count);
+
+        // An event that no case names leaves a limited budget whole.
+        GameObject gate = new GameObject("Gate");
+        uScript_BehaviorCustom once = gate.AddComponent<uScript_BehaviorCustom>();
+        once.TimesToTrigger = 1;
+        List<string> gateHeard = Listen(once);
+        new uScriptAct_SendCustomEventToTarget().SendCustomEvent("OPEN_DOOR", new GameObject[] { gate }, owner, false);
+        send.SendMessageOnEvent(new GameObject[] { gate }, false);
+        Assert.Equal(new[] { "ON from Script" }, gateHeard);
     }
 
     [Fact]
@@ -112,7 +121,7 @@ public class UScriptNodeTests
 
         uScriptAct_SendCustomEventToTarget send = new uScriptAct_SendCustomEventToTarget();
         send.SetParent(owner);
-        send.SendCustomEvent("OPEN_DOOR", new GameObject[] { lift }, null, false);
+        send.SendCustomEvent("OPEN_DOOR", new GameObject[] { null, lift }, null, false);
         send.SendCustomEvent("CLOSE_DOOR", new GameObject[] { lift }, rider, false);
 
         Assert.Equal(new[] { "OPEN_DOOR from Button", "CLOSE_DOOR from Player" }, heard);
