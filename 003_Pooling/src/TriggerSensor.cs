@@ -59,10 +59,8 @@ public class TriggerSensor : MonoBehaviour
 			this.m_Objects = new List<T>();
 			this.m_Parent = inParent;
 			// inObjects must not be null; an empty array gives an empty container.
-			C[] array = inObjects;
-			for (int i = 0; i < array.Length; i++)
+			foreach (C inItem in inObjects)
 			{
-				C inItem = array[i];
 				T inObject = Activator.CreateInstance<T>();
 				this.Add(inObject, inItem);
 			}
@@ -539,14 +537,14 @@ public class TriggerSensor : MonoBehaviour
 		this.m_BigOne.m_Music = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>(this.m_MusicChangers, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOnOff(this.ActivateBehaviorOnOff<OneShotMonoBehaviour>), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOneShot(this.ActivateBehaviorOneShot<OneShotMonoBehaviour>), null, this);
 		this.m_BigOne.m_Others = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>(this.m_Others, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOnOff(this.ActivateBehaviorOnOff<OneShotMonoBehaviour>), null, null, null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<OneShotMonoBehaviour>, OneShotMonoBehaviour>.FunctionCallOneShot(this.ActivateBehaviorOneShot<OneShotMonoBehaviour>), null, this);
 		this.m_BigOne.m_uScriptObjects = new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<uScriptCode>, uScriptCode>(this.m_uScriptObjects, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<uScriptCode>, uScriptCode>.FunctionCallOnOff(this.ActivateUScriptOnOff), new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<uScriptCode>, uScriptCode>.FunctionCallOn(this.ActivateUScriptOn), new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<uScriptCode>, uScriptCode>.FunctionCallOff(this.ActivateUScriptOff), null, new TriggerSensor.Container<TriggerSensor.ContainerOfContainers.BaseInfo<uScriptCode>, uScriptCode>.FunctionCallOneShot(this.ActivateUScriptOneShot), null, this);
-		int num = 0;
+		int emitterIndex = 0;
 		foreach (TriggerSensor.ContainerOfContainers.EmitterPlayedInfo<EmitterBase> current in this.m_BigOne.m_Emitters.Objects)
 		{
 			// Staggers emitters by their place in the list. With the default 0.05 s, the first
 			// fires at once, the second after 0.05 s and the third after 0.1 s. Entries that
 			// failed to register are not in Objects and take no slot.
-			current.m_Delay = (float)num * this.m_EmitterHolder.m_DelayBetweenEmits;
-			num++;
+			current.m_Delay = emitterIndex * this.m_EmitterHolder.m_DelayBetweenEmits;
+			emitterIndex++;
 		}
 		this.m_IsRunning = false;
 		// Starts from the deactivated state whatever m_IsOnAtStart says; Update activates on the
@@ -590,23 +588,23 @@ public class TriggerSensor : MonoBehaviour
 		}
 		// Compares squared distances and takes a single square root at the end; the smallest
 		// squared distance is also the smallest distance.
-		float num = float.MaxValue;
+		float nearestSqrDistance = float.MaxValue;
 		foreach (Collider current in this.m_WhatIsInside)
 		{
 			float sqrMagnitude = (current.transform.position - base.transform.position).sqrMagnitude;
-			if (sqrMagnitude < num)
+			if (sqrMagnitude < nearestSqrDistance)
 			{
-				num = sqrMagnitude;
+				nearestSqrDistance = sqrMagnitude;
 			}
 		}
-		float num2 = Mathf.Sqrt(num);
-		float num3 = num2 / this.m_MaxDist;
+		float nearestDistance = Mathf.Sqrt(nearestSqrDistance);
+		float distanceRatio = nearestDistance / this.m_MaxDist;
 		// Falloff from the nearest collider: ratio = distance / m_MaxDist, squared, inverted, then
 		// raised by 20% and clamped. With m_MaxDist 5 and the nearest at 2.5: ratio 0.5, 1 - 0.25
 		// = 0.75, × 1.2 = 0.9. Any ratio up to about 0.41 gives 1, and a ratio of 1 or more gives
 		// 0.
-		float x = 1f - (Mathf.Clamp(num3 * num3, 0f, 1f));
-		return Mathf.Clamp(x * 1.2f, 0f, 1f);
+		float closeness = 1f - (Mathf.Clamp(distanceRatio * distanceRatio, 0f, 1f));
+		return Mathf.Clamp(closeness * 1.2f, 0f, 1f);
 	}
 
 	private List<AnimationState> GetAnimationStates(UnityEngine.Animation inAnim)
@@ -671,7 +669,7 @@ public class TriggerSensor : MonoBehaviour
 	{
 		// Only the first AnimationState is driven, so an Animation with no clips throws here.
 		// Forward gives speed 1 and Backward gives -1.
-		this.GetAnimationStates(inObject.m_SynchroObject.GetComponentTyped())[0].speed = (float)((inDir != TriggerSensor.Direction.Backward) ? 1 : -1);
+		this.GetAnimationStates(inObject.m_SynchroObject.GetComponentTyped())[0].speed = (inDir != TriggerSensor.Direction.Backward) ? 1f : -1f;
 		if (!inObject.m_SynchroObject.GetComponentTyped().isPlaying)
 		{
 			// Playing backward from time 0 would end at once, so the state first jumps to its end
@@ -824,13 +822,11 @@ public class TriggerSensor : MonoBehaviour
 	{
 		if (inActivate)
 		{
-			T componentTyped = inObject.m_SynchroObject.GetComponentTyped();
-			componentTyped.enabled = true;
+			inObject.m_SynchroObject.GetComponentTyped().enabled = true;
 		}
 		else
 		{
-			T componentTyped2 = inObject.m_SynchroObject.GetComponentTyped();
-			componentTyped2.enabled = false;
+			inObject.m_SynchroObject.GetComponentTyped().enabled = false;
 		}
 	}
 
@@ -977,11 +973,9 @@ public class TriggerSensor : MonoBehaviour
 		{
 			return;
 		}
-		bool flag = false;
-		EmitterBase[] emitters = this.m_EmitterHolder.m_Emitters;
-		for (int i = 0; i < emitters.Length; i++)
+		bool anyLinkEmpty = false;
+		foreach (EmitterBase emitterBase in this.m_EmitterHolder.m_Emitters)
 		{
-			EmitterBase emitterBase = emitters[i];
 			if (emitterBase != null)
 			{
 				Gizmos.color = Color.cyan;
@@ -989,27 +983,23 @@ public class TriggerSensor : MonoBehaviour
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		OneShotMonoBehaviour[] musicChangers = this.m_MusicChangers;
-		for (int j = 0; j < musicChangers.Length; j++)
+		foreach (OneShotMonoBehaviour musicChanger in this.m_MusicChangers)
 		{
-			OneShotMonoBehaviour oneShotMonoBehaviour = musicChangers[j];
-			if (oneShotMonoBehaviour != null)
+			if (musicChanger != null)
 			{
 				Gizmos.color = Color.red;
-				Gizmos.DrawLine(oneShotMonoBehaviour.transform.position, base.transform.position);
+				Gizmos.DrawLine(musicChanger.transform.position, base.transform.position);
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		AudioSource[] audio = this.m_Audio;
-		for (int k = 0; k < audio.Length; k++)
+		foreach (AudioSource audioSource in this.m_Audio)
 		{
-			AudioSource audioSource = audio[k];
 			if (audioSource != null)
 			{
 				Gizmos.color = Color.yellow;
@@ -1017,13 +1007,11 @@ public class TriggerSensor : MonoBehaviour
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		Light[] lights = this.m_Lights;
-		for (int l = 0; l < lights.Length; l++)
+		foreach (Light light in this.m_Lights)
 		{
-			Light light = lights[l];
 			if (light != null)
 			{
 				Gizmos.color = Color.white;
@@ -1031,27 +1019,23 @@ public class TriggerSensor : MonoBehaviour
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		UnityEngine.Animation[] animation = this.m_Animation;
-		for (int m = 0; m < animation.Length; m++)
+		foreach (UnityEngine.Animation animation in this.m_Animation)
 		{
-			UnityEngine.Animation animation2 = animation[m];
-			if (animation2 != null)
+			if (animation != null)
 			{
 				Gizmos.color = Color.magenta;
-				Gizmos.DrawLine(animation2.transform.position, base.transform.position);
+				Gizmos.DrawLine(animation.transform.position, base.transform.position);
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		ParticleEmitter[] particle = this.m_Particle;
-		for (int n = 0; n < particle.Length; n++)
+		foreach (ParticleEmitter particleEmitter in this.m_Particle)
 		{
-			ParticleEmitter particleEmitter = particle[n];
 			if (particleEmitter != null)
 			{
 				Gizmos.color = new Color(1f, 0.5f, 0f);
@@ -1059,41 +1043,35 @@ public class TriggerSensor : MonoBehaviour
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		ParticleSystem[] particleSystem = this.m_ParticleSystem;
-		for (int num = 0; num < particleSystem.Length; num++)
+		foreach (ParticleSystem particleSystem in this.m_ParticleSystem)
 		{
-			ParticleSystem particleSystem2 = particleSystem[num];
-			if (particleSystem2 != null)
+			if (particleSystem != null)
 			{
 				Gizmos.color = new Color(1f, 0.5f, 0f);
-				Gizmos.DrawLine(particleSystem2.transform.position, base.transform.position);
+				Gizmos.DrawLine(particleSystem.transform.position, base.transform.position);
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		OneShotMonoBehaviour[] others = this.m_Others;
-		for (int num2 = 0; num2 < others.Length; num2++)
+		foreach (OneShotMonoBehaviour other in this.m_Others)
 		{
-			OneShotMonoBehaviour oneShotMonoBehaviour2 = others[num2];
-			if (oneShotMonoBehaviour2 != null)
+			if (other != null)
 			{
 				Gizmos.color = Color.blue;
-				Gizmos.DrawLine(oneShotMonoBehaviour2.transform.position, base.transform.position);
+				Gizmos.DrawLine(other.transform.position, base.transform.position);
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
-		uScriptCode[] uScriptObjects = this.m_uScriptObjects;
-		for (int num3 = 0; num3 < uScriptObjects.Length; num3++)
+		foreach (uScriptCode uScriptCode in this.m_uScriptObjects)
 		{
-			uScriptCode uScriptCode = uScriptObjects[num3];
 			if (uScriptCode != null)
 			{
 				Gizmos.color = Color.magenta;
@@ -1101,11 +1079,11 @@ public class TriggerSensor : MonoBehaviour
 			}
 			else
 			{
-				flag = true;
+				anyLinkEmpty = true;
 			}
 		}
 		// Opaque red when any link slot is empty, faint cyan otherwise.
-		Gizmos.color = ((!flag) ? new Color(0f, 1f, 1f, 0.3f) : new Color(1f, 0f, 0f, 1f));
+		Gizmos.color = ((!anyLinkEmpty) ? new Color(0f, 1f, 1f, 0.3f) : new Color(1f, 0f, 0f, 1f));
 		// A unit cube in local space, so it follows the transform's position, rotation and scale,
 		// not the collider's actual bounds.
 		Gizmos.matrix = base.transform.localToWorldMatrix;
