@@ -166,14 +166,16 @@ public class PoolingTests
         AudioClip clank = Clip("Clank", 1f);
         GameObject sparks = TestWorld.Place<ParticleSystem>("Sparks").gameObject;
         SPMaterialDynamic barrel = Barrel(clank, sparks);
+        var emitted = new ParticleSystem.Particle[10];
 
+        barrel.SendMessage("OnCollisionEnter", HitFloor(0f));   // a resting contact
+        Assert.Equal(0, GameObject.Find("MetalOnWood").GetComponentInChildren<ParticleSystem>().GetParticles(emitted));
         barrel.SendMessage("OnCollisionEnter", HitFloor(2f));
 
         GameObject sound = GameObject.Find("_TempSound");
         Assert.Same(clank, sound.audio.clip);
         Assert.True(sound.audio.isPlaying);
         Assert.Equal(1f, sound.audio.volume, 3);
-        var emitted = new ParticleSystem.Particle[10];
         Assert.Equal(1, GameObject.Find("MetalOnWood").GetComponentInChildren<ParticleSystem>().GetParticles(emitted));
         Assert.True(Vector3.Distance(new Vector3(1f, 0f, 0f), emitted[0].position) <= 0.1f);   // at the contact
         TestWorld.Frames(11);   // destroyed at 1.05 x the clip length
@@ -242,6 +244,18 @@ public class PoolingTests
         Assert.Equal(new float[] { 0.25f, 1f }, LightmapSettings.lightProbes.coefficients);
         Assert.True(day.enabled);
         Assert.Equal(0.5f, day.intensity);
+
+        // A region with no version to blend keeps its materials' own shader.
+        MeshRenderer floor = TestWorld.Place<MeshRenderer>("Floor", r => { r.sharedMaterial = new Material(diffuse); r.lightmapIndex = 0; });
+        LightMapRegion cellar = TestWorld.Place<LightMapRegion>("Cellar", r =>
+        {
+            r.m_LightMapVersionDefinitions.Add(new LightMapRegion.LightMapVersionDefinition { m_LightGroupCombination = new List<int>() });
+            var info = new LightMapManipulator.LightMapVersionInfo { m_MeshRenderers = { floor } };
+            info.m_LightMapVersions.Add(new LightMapManipulator.LightMapVersionInfo.LightMapTextures(far[0], near[0]));
+            r.m_BuiltLightMapVersions.Add(info);
+        });
+        cellar.SetWeight(0, 0.5f);
+        Assert.Same(diffuse, floor.sharedMaterial.shader);
     }
 
     // ---- HumanDefs ----

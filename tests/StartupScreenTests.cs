@@ -54,7 +54,7 @@ public class StartupScreenTests
     }
 
     // Serves body for one request on this machine's port 80, where the screen connects; holds back the rest after half when stall is set.
-    static HttpListener Serve(byte[] body, ManualResetEvent stall = null)
+    static HttpListener Serve(byte[] body, ManualResetEvent stall = null, int status = 200)
     {
         var listener = new HttpListener();
         listener.Prefixes.Add("http://127.0.0.1:80/");
@@ -62,6 +62,7 @@ public class StartupScreenTests
         listener.BeginGetContext(ar =>
         {
             HttpListenerContext context = listener.EndGetContext(ar);
+            context.Response.StatusCode = status;
             context.Response.ContentLength64 = body.Length;
             int half = stall == null ? body.Length : body.Length / 2;
             context.Response.OutputStream.Write(body, 0, half);
@@ -144,12 +145,21 @@ public class StartupScreenTests
     }
 
     [Fact]
-    public void RefusedConnectionShowsTheErrorAndTheButtons()
+    public void RefusedConnectionOrAnErrorAnswerShowsTheErrorAndTheButtons()
     {
         CustomOBBDownloader screen = OpenScreen(false);
         screen.SendMessage("OnStartButton", screen.m_StartButton.gameObject);
         Time.Step(0.02f);
         Assert.Equal("There has been an error, check your internet connection and try again.|TrueTrueFalseFalse", Shown(screen));
+
+        screen = OpenScreen(false);
+        using (HttpListener listener = Serve(System.Text.Encoding.ASCII.GetBytes("Not Found"), null, 404))
+        {
+            screen.SendMessage("OnStartButton", screen.m_StartButton.gameObject);
+            StepUntil(() => screen.m_StatusLabel.text != "Downloading...");
+        }
+        Assert.Equal("There has been an error, check your internet connection and try again.|TrueTrueFalseFalse", Shown(screen));
+        Assert.False(File.Exists(ObbFile));
     }
 
     [Fact]

@@ -169,6 +169,12 @@ public class WorldNodeTests
         TestWorld.Frames(5);
         Assert.Equal(1f, door.transform.position.y, 1);
         Assert.Equal(1, finished);
+
+        int turnedOff = 0;
+        node.OffOut += (o, e) => turnedOff++;
+        node.TurnOff(new Component[] { tweens }, "", false);
+        TestWorld.Frames(2);
+        Assert.Equal(1, turnedOff);
     }
 
     [Fact]

@@ -172,6 +172,12 @@ public class CustomOBBDownloader : MonoBehaviour
         }
 
         int contentLength = GetContentLength(networkStream);
+        if(contentLength < 0) {
+            client.Close();
+            ShowStartExitButton();
+            ShowStatus(DOWNLOADING_ERROR);
+            yield break;
+        }
 
         // Prepare file to save on local storage
         string dest_path = GetExpansionFilePath();
@@ -408,6 +414,11 @@ public class CustomOBBDownloader : MonoBehaviour
             if (line.Length <= 0)
             {
                 Debug.Log(headers);
+                // Only a 200 answer carries the file; any other status is an error.
+                if (!Regex.IsMatch(headers, @"^HTTP/\S+ 200\b"))
+                {
+                    return -1;
+                }
                 Regex regex = new Regex(@"(?<=Content-Length:\s)\d+", RegexOptions.IgnoreCase);
                 return int.Parse(regex.Match(headers).Value);
             }

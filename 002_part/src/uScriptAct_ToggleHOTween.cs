@@ -138,13 +138,6 @@ public class uScriptAct_ToggleHOTween : uScriptLogic
 				behavior.StartCoroutine(FireOffEvent(current.delay));
 			}
 		}
-		
-		// OffOut fires here immediately and again from each FireOffEvent, so listeners can see it
-		// more than once per call.
-		if (OffOut != null)
-		{
-			OffOut(this, new System.EventArgs());
-		}
 	}
 	
 	private IEnumerator FireOffEvent(float inAfter)

@@ -261,9 +261,10 @@ public class LightMapManipulator : MonoBehaviour
 
         foreach (MaterialInfo info in inMaterialInfo)
         {
-            if(info.m_SwitchedToNewShader == false)
+            if(info.m_SwitchedToNewShader == false && info.m_NewShader != null)
             {
-                // Puts the blend shader back after SetVersion switched to the old one.
+                // Puts the blend shader back after SetVersion switched to the old one; a material
+                // built with no blend shader keeps its old one.
                 info.SwitchToNewShader();
             }
 

@@ -145,7 +145,7 @@ public class SPMaterialDynamic : SPMaterialStatic
 	{
 		// higher velocity => higher volume
 		float myVelocity = inCollision.relativeVelocity.magnitude;
-		Vector3 inRelativeVelocityDir = inCollision.relativeVelocity/myVelocity;
+		Vector3 inRelativeVelocityDir = inCollision.relativeVelocity.normalized;
 		
 		// check for normal with the highest velocity
 		float myMax = 0.0f;
@@ -365,6 +365,11 @@ public class SPMaterialDynamic : SPMaterialStatic
 			
         // get last_emitted particle		
 		int Count = inSystem.GetParticles(G_PARTICLES);
+		// A restart by Simulate can leave no live particle to adjust.
+		if (Count == 0)
+		{
+			return;
+		}
 		// Assumes the last particle in the buffer is the one just emitted.
 		int Particle = Count - 1;
         Debug.Log(Count);
